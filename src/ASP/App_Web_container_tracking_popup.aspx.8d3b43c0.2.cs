@@ -4,7 +4,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.Compilation;
-    using System.Web.DynamicData;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -14,29 +13,12 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using DevExpress.Web.ASPxClasses;
     using DevExpress.Web.ASPxCallback;
-    using DevExpress.Web.ASPxCallbackPanel;
-    using DevExpress.Web.ASPxDataView;
     using DevExpress.Web.ASPxEditors;
-    using DevExpress.Web.ASPxFileManager;
-    using DevExpress.Web.ASPxFormLayout;
-    using DevExpress.Web.ASPxGridLookup;
     using DevExpress.Web.ASPxGridView;
-    using DevExpress.Web.ASPxGridView.Export;
     using DevExpress.Web.ASPxHiddenField;
-    using DevExpress.Web.ASPxHtmlEditor;
     using DevExpress.Web.ASPxMenu;
-    using DevExpress.Web.ASPxNavBar;
-    using DevExpress.Web.ASPxPager;
     using DevExpress.Web.ASPxPopupControl;
-    using DevExpress.Web.ASPxRoundPanel;
-    using DevExpress.Web.ASPxSplitter;
-    using DevExpress.Web.ASPxTabbedMDI;
     using DevExpress.Web.ASPxTabControl;
-    using DevExpress.Web.ASPxThemes;
-    using DevExpress.Web.ASPxTimer;
-    using DevExpress.Web.ASPxTreeView;
-    using DevExpress.Web.ASPxUploadControl;
-    using DevExpress.Web.ASPxWebControl;
     using ZalvoNia;
     using ZalvoNia.tm_order;
     
@@ -67,19 +49,19 @@ namespace ASP {
             // These two session parameters mirror the user and group values used on delete, so
             // both writes see the same identity.
             System.Web.UI.WebControls.SessionParameter @__ctrl7;
-            @__ctrl7 = this.__BuildControl__control447();
+            @__ctrl7 = this.__BuildControl__control455();
             __ctrl.Add(@__ctrl7);
             System.Web.UI.WebControls.SessionParameter @__ctrl8;
-            @__ctrl8 = this.__BuildControl__control448();
+            @__ctrl8 = this.__BuildControl__control456();
             __ctrl.Add(@__ctrl8);
             System.Web.UI.WebControls.Parameter @__ctrl9;
-            @__ctrl9 = this.__BuildControl__control449();
+            @__ctrl9 = this.__BuildControl__control457();
             __ctrl.Add(@__ctrl9);
             System.Web.UI.WebControls.Parameter @__ctrl10;
-            @__ctrl10 = this.__BuildControl__control450();
+            @__ctrl10 = this.__BuildControl__control458();
             __ctrl.Add(@__ctrl10);
             System.Web.UI.WebControls.Parameter @__ctrl11;
-            @__ctrl11 = this.__BuildControl__control451();
+            @__ctrl11 = this.__BuildControl__control459();
             __ctrl.Add(@__ctrl11);
         }
         

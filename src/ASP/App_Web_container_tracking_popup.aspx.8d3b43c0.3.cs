@@ -10,16 +10,9 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using DevExpress.Web.ASPxClasses;
-    using DevExpress.Web.ASPxClasses.Internal;
     using DevExpress.Web.ASPxCallback;
     using DevExpress.Web.ASPxGridView;
     using DevExpress.Web.ASPxEditors;
-    using DevExpress.Data;
-    using DevExpress.Data.Async.Helpers;
-    using DevExpress.Data.Filtering;
-    using DevExpress.Data.Linq;
-    using DevExpress.Data.Linq.Helpers;
-    using DevExpress.Data.Helpers;
     
     
     public partial class tm_order_container_tracking_popup_aspx : ZalvoNia.tm_order.container_tracking_popup, System.Web.IHttpHandler {

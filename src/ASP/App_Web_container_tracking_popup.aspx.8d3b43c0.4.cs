@@ -31,27 +31,17 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using DevExpress.Data;
-    using DevExpress.Data.Filtering;
-    using DevExpress.Data.Helpers;
     using DevExpress.Web.ASPxClasses;
-    using DevExpress.Web.ASPxClasses.Internal;
     using DevExpress.Web.ASPxEditors;
     using DevExpress.Web.ASPxGridView;
-    using DevExpress.Web.ASPxGridView.Rendering;
     
     #line 1 "container_tracking_popup.aspx.cs"
     using DevExpress.Web.ASPxHiddenField;
     
     #line default
     #line hidden
-    using DevExpress.Web.ASPxHtmlEditor;
     using DevExpress.Web.ASPxMenu;
     using DevExpress.Web.ASPxTabControl;
-    using DevExpress.Web.ASPxTreeList;
-    using DevExpress.Web.ASPxUploadControl;
-    using DevExpress.Web.ASPxUploadControl.Pickers;
-    using ZalvoNia.rpt_print_DataSetTableAdapters;
     
     
     public partial class tm_order_container_tracking_popup_aspx : ZalvoNia.tm_order.container_tracking_popup, global::System.Web.IHttpHandler {

@@ -6,11 +6,9 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.HtmlControls;
-    using DevExpress.Data;
     using System.Drawing;
     using System.Web.Security;
     using System.Web.UI.WebControls.Adapters;
-    using DevExpress.Data.Filtering;
     using DevExpress.Web.ASPxClasses;
     using DevExpress.Web.ASPxEditors;
     using ZalvoNia.tm_order;
@@ -212,10 +210,8 @@ namespace ASP {
             
             ((System.Web.UI.Control)(@__ctrl)).ID = "lbl_container_no";
             
-            // This points at txt_container_no, but the container number editor built here has the
-            // ID cbo_container_no. The label renders only if a control with this ID exists
-            // elsewhere on the page.
-            @__ctrl.AssociatedControlID = "txt_container_no";
+            // The container number editor is the combo box cbo_container_no.
+            @__ctrl.AssociatedControlID = "cbo_container_no";
             
             ((DevExpress.Web.ASPxClasses.ASPxWebControl)(@__ctrl)).Theme = "Aqua";
             

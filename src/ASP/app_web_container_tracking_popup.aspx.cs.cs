@@ -1,8 +1,22 @@
 namespace ASP {
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class tm_order_container_tracking_popup_aspx : ZalvoNia.tm_order.container_tracking_popup, System.Web.IHttpHandler {
+    public partial class tm_order_container_tracking_popup_aspx : ZalvoNia.tm_order.container_tracking_popup, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
 #line hidden
+        private static bool @__initialized;
+    
         private static object __fileDependencies;
+    
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public tm_order_container_tracking_popup_aspx() {
+            string[] dependencies;
+            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/tm_order/container_tracking_popup.aspx";
+            if ((global::ASP.tm_order_container_tracking_popup_aspx.@__initialized == false)) {
+                dependencies = new string[1];
+                dependencies[0] = "~/tm_order/container_tracking_popup.aspx";
+                global::ASP.tm_order_container_tracking_popup_aspx.__fileDependencies = this.GetWrappedFileDependencies(dependencies);
+                global::ASP.tm_order_container_tracking_popup_aspx.@__initialized = true;
+            }
+        }
     
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private DevExpress.Web.ASPxPopupControl.ASPxPopupControl __BuildControlASPxPopupControl2() {
@@ -52,6 +66,23 @@ namespace ASP {
         /// shared by every build method.
         /// </summary>
         private static System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod = __PageInspector_LoadHelper("SetTraceData");
+    
+        /// <summary>
+        /// Null unless Page Inspector's runtime is loaded, so the trace calls then do nothing.
+        /// </summary>
+        private static System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
+            System.Type helperClass = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Runtime, Version=11.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false);
+            if ((helperClass != null)) {
+                return helperClass.GetMethod(helperName, new System.Type[] { typeof(object[]) });
+            }
+            return null;
+        }
+    
+        private void __PageInspector_SetTraceData(object[] parameters) {
+            if ((__PageInspector_SetTraceDataMethod != null)) {
+                __PageInspector_SetTraceDataMethod.Invoke(null, parameters);
+            }
+        }
     
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control871() {

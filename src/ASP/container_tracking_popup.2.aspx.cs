@@ -6,11 +6,9 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using DevExpress.Data;
     using DevExpress.Web;
     using ZalvoNia;
 
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class tm_order_container_tracking_popup_aspx : ZalvoNia.tm_order.container_tracking_popup, System.Web.IHttpHandler {
         
         /// <summary>

@@ -4,7 +4,6 @@ namespace ASP
     using System.Data;
     using System.Web;
     using System.Web.Caching;
-    using System.Web.DynamicData;
     using System.Web.SessionState;
     using System.Web.Security;
     using System.Web.Profile;
@@ -20,7 +19,7 @@ namespace ASP
     #line default
     #line hidden
 
-    public partial class tm_order_container_tracking_popup_aspx : container_tracking_popup, global::System.Web.IHttpHandler {
+    public partial class tm_order_container_tracking_popup_aspx : global::ZalvoNia.tm_order.container_tracking_popup, global::System.Web.IHttpHandler {
 
         #line 1 "container_tracking_popup.aspx"
         

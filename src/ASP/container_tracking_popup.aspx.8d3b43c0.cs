@@ -34,22 +34,15 @@ namespace ASP {
     #line hidden
     
     #line 8 "tm_order_container_tracking_popup.aspx"
-    using DevExpress.Data;
     
     #line 9 "tm_order_container_tracking_popup.aspx"
-    using DevExpress.Data.Filtering;
     
     #line 10 "tm_order_container_tracking_popup.aspx"
-    using DevExpress.Data.Linq;
     
     #line 11 "tm_order_container_tracking_popup.aspx"
-    using DevExpress.Data.Linq.Helpers;
     
     #line 13 "tm_order_container_tracking_popup.aspx"
     using DevExpress.Web.ASPxEditors;
-    
-    #line 14 "tm_order_container_tracking_popup.aspx"
-    using LogiSuite_SubCode.SystemInfo;
     
     #line 15 "tm_order_container_tracking_popup.aspx"
     using System.Data.SqlClient;
@@ -95,21 +88,21 @@ namespace ASP {
             #line 240 "tm_order_container_tracking_popup.aspx"
             // Configures the button that opens a row in the edit template holding these
             // drop-downs.
-            __BuildControl__control121(__ctrl.EditButton);
+            __BuildControl__control518(__ctrl.EditButton);
             
             #line default
             #line hidden
             
             #line 241 "tm_order_container_tracking_popup.aspx"
             // Configures the button that saves the edited row.
-            __BuildControl__control123(__ctrl.UpdateButton);
+            __BuildControl__control520(__ctrl.UpdateButton);
             
             #line default
             #line hidden
             
             #line 242 "tm_order_container_tracking_popup.aspx"
             // Configures the button that leaves edit mode without saving.
-            __BuildControl__control125(__ctrl.CancelButton);
+            __BuildControl__control522(__ctrl.CancelButton);
             
             #line default
             #line hidden

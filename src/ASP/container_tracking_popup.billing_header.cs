@@ -178,7 +178,7 @@ namespace ASP
 
         private ASPxLabel BuildControl_lbl_bill_to_b()
         {
-            lbl_bill_to_b = NewLabel("lbl_bill_to_b", "txt_bill_to_b", "Bill To", true);
+            lbl_bill_to_b = NewLabel("lbl_bill_to_b", "cbo_bill_to_b", "Bill To", true);
             return lbl_bill_to_b;
         }
 
@@ -258,7 +258,7 @@ namespace ASP
 
         private ASPxLabel BuildControl_lbl_bill_no_b()
         {
-            lbl_bill_no_b = NewLabel("lbl_bill_no_b", "txt_bill_no_b", "Bill No", true);
+            lbl_bill_no_b = NewLabel("lbl_bill_no_b", "cbo_bill_no_b", "Bill No", true);
             return lbl_bill_no_b;
         }
 

@@ -6,7 +6,6 @@ using System.Web.UI.WebControls;
 
 using DevExpress.Utils;
 using DevExpress.Web.ASPxEditors;
-using DevExpress.Web.ASPxCallbackPanel;
 using DevExpress.Web.ASPxClasses;
 using DevExpress.Web.ASPxHiddenField;
 using DevExpress.Web.ASPxMenu;
@@ -19,7 +18,7 @@ namespace ZalvoNia.tm_order
         /// <summary>
         /// Dispatches on each item's display text, not its Name, so renaming a menu item's Text
         /// silently disables its action here. Commands the server acts on directly are sent as
-        /// 'popup_menu|&lt;command&gt;' to gv_trip_details; the rest open a confirmation dialog
+        /// 'popup_menu|&lt;command&gt;' to cb_container_tracking_p; the rest open a confirmation dialog
         /// first.
         /// </summary>
         private const string PopupMenuItemClickScript = @"function (s,e){
@@ -27,15 +26,15 @@ namespace ZalvoNia.tm_order
     if (e.item.GetText() !='')
     {
         if(e.item.GetText()=='Set to Ready')
-            gv_trip_details.PerformCallback('popup_menu|setready');
+            cb_container_tracking_p.PerformCallback('popup_menu|setready');
         else if(e.item.GetText()=='Start')
-            gv_trip_details.PerformCallback('popup_menu|start');
+            cb_container_tracking_p.PerformCallback('popup_menu|start');
         else if(e.item.GetText()=='Start Now')
-            gv_trip_details.PerformCallback('popup_menu|startnow');
+            cb_container_tracking_p.PerformCallback('popup_menu|startnow');
         else if(e.item.GetText()=='Complete')
-            gv_trip_details.PerformCallback('popup_menu|complete');
+            cb_container_tracking_p.PerformCallback('popup_menu|complete');
         else if(e.item.GetText()=='Complete Now')
-            gv_trip_details.PerformCallback('popup_menu|completenow');
+            cb_container_tracking_p.PerformCallback('popup_menu|completenow');
         else if(e.item.GetText()=='Add TT Date/Time')
         {
             btn_ok2.SetText('Add');
@@ -74,7 +73,7 @@ namespace ZalvoNia.tm_order
         }
         else if(e.item.GetText()=='Rollback Status')
         {
-            gv_trip_details.PerformCallback('rollback');
+            cb_container_tracking_p.PerformCallback('rollback');
         }
     }
 }";
@@ -112,16 +111,11 @@ namespace ZalvoNia.tm_order
         /// </summary>
         private const string PopupCommandCloseScript = "function(s,e){hf_container_tracking_p.Set('index_grid', '');popup_command.Hide();}";
 
-        protected void Page_Load(object sender, EventArgs e)
-        {
-
-        }
-
         /// <summary>
         /// The builders assign the page's control fields, so each should run once per request.
         /// Otherwise the fields point at controls that are not in the tree.
         /// </summary>
-        private ASPxPopupMenu BuildPopupMenu()
+        protected ASPxPopupMenu BuildPopupMenu()
         {
             popup_menu = new ASPxPopupMenu();
             popup_menu.ID = "popup_menu";
@@ -132,7 +126,24 @@ namespace ZalvoNia.tm_order
             return popup_menu;
         }
 
-        private ASPxPopupMenu BuildPopupMenuActivity()
+        /// <summary>
+        /// The trip menu's items. The client script shows and hides them by Name and the click
+        /// script dispatches on Text; GetSysAuth looks up "rollback".
+        /// </summary>
+        protected void AddPopupMenuItems(DevExpress.Web.ASPxMenu.MenuItemCollection items)
+        {
+            string[] names = { "setready", "start", "startnow", "complete", "completenow", "addttdatetime", "shift", "divert", "reject", "delete", "rollback" };
+            string[] texts = { "Set to Ready", "Start", "Start Now", "Complete", "Complete Now", "Add TT Date/Time", "Shift", "Divert", "Reject", "Delete", "Rollback Status" };
+            for (int i = 0; i < names.Length; i++)
+            {
+                DevExpress.Web.ASPxMenu.MenuItem item = new DevExpress.Web.ASPxMenu.MenuItem();
+                item.Text = texts[i];
+                item.Name = names[i];
+                items.Add(item);
+            }
+        }
+
+        protected ASPxPopupMenu BuildPopupMenuActivity()
         {
             popup_menu_activity = new ASPxPopupMenu();
             popup_menu_activity.ID = "popup_menu_activity";
@@ -156,7 +167,7 @@ namespace ZalvoNia.tm_order
             return popup_menu_activity;
         }
 
-        private ASPxHiddenField BuildHiddenField()
+        protected ASPxHiddenField BuildHiddenField()
         {
             hf_container_tracking_p = new ASPxHiddenField();
             hf_container_tracking_p.ID = "hf_container_tracking_p";
@@ -164,7 +175,7 @@ namespace ZalvoNia.tm_order
             return hf_container_tracking_p;
         }
 
-        private void BuildPopupCommandContent(ContentControlCollection contents)
+        protected void BuildPopupCommandContent(ContentControlCollection contents)
         {
             PopupControlContentControl2 = new PopupControlContentControl();
             PopupControlContentControl2.ID = "PopupControlContentControl2";
@@ -185,7 +196,7 @@ namespace ZalvoNia.tm_order
             contents.Add(PopupControlContentControl2);
         }
 
-        private void SetPopupCommandClientEvents(PopupControlClientSideEvents events)
+        protected void SetPopupCommandClientEvents(PopupControlClientSideEvents events)
         {
             events.CloseUp = PopupCommandCloseScript;
         }

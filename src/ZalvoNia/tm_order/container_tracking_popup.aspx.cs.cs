@@ -34,17 +34,14 @@ namespace ZalvoNia.tm_order {
             + "    }\r\n"
             + "}";
 
-        protected void Page_Load(object sender, EventArgs e) {
-            // The query values are pasted into the filter text with each single quote doubled, so
-            // a quote inside "osr" or "con" stays part of the literal instead of closing it. If
-            // either parameter is absent, ToString throws before the filter is set.
-            dt_contianer_tracking.FilterExpression = "osr_code = '" + Request.QueryString["osr"].ToString().Replace("'", "''") + "' and container_no = '" + Request.QueryString["con"].ToString().Replace("'", "''") + "'";
+        /// <summary>
+        /// The from-name/address edit template. The compiled page supplies it (its control208).
+        /// </summary>
+        protected virtual void BuildFrNameAddressEditTemplate(Control container)
+        {
         }
 
-        protected void gridView_HeaderFilterFillItems(object sender, ASPxGridViewHeaderFilterEventArgs e)
-        {}
-
-        private GridViewDataTextColumn CreateFrNameAddressColumn()
+        protected GridViewDataTextColumn CreateFrNameAddressColumn()
         {
             GridViewDataTextColumn column = new GridViewDataTextColumn();
             // The edit template is bindable so ExtractFrNameAddressValues can return the edited
@@ -136,7 +133,7 @@ namespace ZalvoNia.tm_order {
         /// FilterMinLength 0 starts filtering from the first typed character. ValueField is
         /// premise_code, so the code is what is stored in to_premise_code.
         /// </summary>
-        private GridViewDataComboBoxColumn CreateToPremiseCodeColumn()
+        protected GridViewDataComboBoxColumn CreateToPremiseCodeColumn()
         {
             GridViewDataComboBoxColumn column = new GridViewDataComboBoxColumn();
             column.FieldName = "to_premise_code";
@@ -189,7 +186,7 @@ namespace ZalvoNia.tm_order {
             return column;
         }
 
-        private ListBoxColumn CreatePremiseListColumn(string fieldName, string caption)
+        protected ListBoxColumn CreatePremiseListColumn(string fieldName, string caption)
         {
             ListBoxColumn listColumn = new ListBoxColumn();
             listColumn.Caption = caption;
@@ -203,7 +200,7 @@ namespace ZalvoNia.tm_order {
         /// Leaves the table and its row open; the caller must add the remaining cells and close the
         /// table.
         /// </summary>
-        private void AddToNameRow(Control container)
+        protected void AddToNameRow(Control container)
         {
             container.Controls.Add(new LiteralControl("\r\n<table>\r\n<tr>\r\n<td>\r\n"));
             container.Controls.Add(CreateToNameTextBox());
