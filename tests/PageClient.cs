@@ -58,6 +58,27 @@ namespace Tests
             throw new KeyNotFoundException(id);
         }
 
+        // Sets one entry of an ASPxHiddenField's posted field (entries are url-encoded key=value pairs joined by '&').
+        public void SetHidden(string id, string key, string value)
+        {
+            string name = Fields.Keys.First(k => k == id || k.EndsWith("$" + id));
+            var entries = Props(Fields[name]);
+            entries[key] = value;
+            Fields[name] = string.Join("&", entries.Select(kv => System.Uri.EscapeDataString(kv.Key) + "=" + System.Uri.EscapeDataString(kv.Value ?? "")));
+        }
+
+        // The JSProperties (cp_... values) on the first line of a control's callback reply, or the entries of a hidden field.
+        public static Dictionary<string, string> Props(string reply)
+        {
+            var d = new Dictionary<string, string>();
+            foreach (string pair in reply.Split('\n')[0].Split('&', System.StringSplitOptions.RemoveEmptyEntries))
+            {
+                string[] kv = pair.Split('=', 2);
+                d[System.Uri.UnescapeDataString(kv[0])] = kv.Length > 1 ? System.Uri.UnescapeDataString(kv[1]) : null;
+            }
+            return d;
+        }
+
         public bool IsEnabled(string id) => !Regex.IsMatch(Tag(id), "disabled");
 
         // The opening tag of the element whose id ends with id.
@@ -75,6 +96,9 @@ namespace Tests
             Match m = Regex.Match(html, "<(\\w+)[^>]*\\sid=\"([^\"]*_)?" + menu + "\"[^>]*>(.*?)</\\1>", RegexOptions.Singleline);
             return Regex.Matches(m.Groups[3].Value, "data-name=\"([^\"]*)\"").Select(x => x.Groups[1].Value).ToList();
         }
+
+        // The payload after the JSProperties line of a callback reply (ASPxCallback's e.Result, a grid's rows).
+        public static string Result(string reply) => reply.Substring(reply.IndexOf('\n') + 1);
 
         static void Assert200(HttpResponseMessage r, string body)
         {
