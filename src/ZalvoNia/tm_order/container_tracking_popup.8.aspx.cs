@@ -16,8 +16,8 @@ namespace ZalvoNia.tm_order
     public partial class container_tracking_popup : System.Web.UI.Page
     {
         /// <summary>
-        /// Dispatches on each item's display text, not its Name, so renaming a menu item's Text
-        /// silently disables its action here. Commands the server acts on directly are sent as
+        /// Dispatches on each item's display text, except the first item, which Label_Setting
+        /// relabels: that one goes by its Name. Commands the server acts on directly are sent as
         /// 'popup_menu|&lt;command&gt;' to cb_container_tracking_p; the rest open a confirmation dialog
         /// first.
         /// </summary>
@@ -25,7 +25,7 @@ namespace ZalvoNia.tm_order
     var cmd;
     if (e.item.GetText() !='')
     {
-        if(e.item.GetText()=='Set to Ready')
+        if(e.item.name=='setready')
             cb_container_tracking_p.PerformCallback('popup_menu|setready');
         else if(e.item.GetText()=='Start')
             cb_container_tracking_p.PerformCallback('popup_menu|start');
