@@ -211,6 +211,7 @@ namespace ASP {
         private void __BuildControl__control106(GridViewClientSideEvents @__ctrl) {
             @__ctrl.BeginCallback = "gv_popup_BeginCallback";
             @__ctrl.EndCallback = "gv_popup_EndCallback";
+            @__ctrl.ContextMenu = "gv_container_tracking_p_ContextMenu";
             @__ctrl.RowDblClick = "function(s, e){s.StartEditRow(e.visibleIndex);}";
         }
         
