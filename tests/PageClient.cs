@@ -119,5 +119,12 @@ namespace Tests
             foreach (var (n, v) in args) cmd.Parameters.AddWithValue(n, v);
             return cmd.ExecuteScalar();
         }
+
+        // Takes the inputs of a callback reply (a grid's edit row) into the posted fields, as the browser's page would hold them.
+        public void TakeInputs(string reply)
+        {
+            foreach (Match m in Regex.Matches(reply, "<input[^>]*>"))
+                if (Attr(m.Value, "name") is string name && !(Attr(m.Value, "type") == "checkbox" && !m.Value.Contains("checked"))) Fields[name] = WebUtility.HtmlDecode(Attr(m.Value, "value") ?? "");
+        }
     }
 }
