@@ -1,6 +1,5 @@
 // Stand-in for the DevExpress ASP.NET controls: the combo box, its items, list columns and callback-mode item requests.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Globalization;

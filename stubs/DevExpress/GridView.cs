@@ -6,7 +6,6 @@ using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
-using System.Text;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -196,7 +195,7 @@ namespace DevExpress.Web.ASPxGridView
         public bool ShowInCustomizationForm { get; set; }
         public EditPropertiesBase PropertiesEdit { get => properties ??= CreateProperties(); set => properties = value; }
         internal virtual EditPropertiesBase CreateProperties() => null;
-        internal bool Shown(int index) => Visible && (State["VisibleIndex"] == null || VisibleIndex >= 0);
+        internal bool Shown => Visible && (State["VisibleIndex"] == null || VisibleIndex >= 0);
         internal int Order(int index) => State["VisibleIndex"] == null ? index : VisibleIndex;
     }
 
@@ -386,7 +385,7 @@ namespace DevExpress.Web.ASPxGridView
         }
 
         IEnumerable<KeyValuePair<int, GridViewColumn>> ShownColumns =>
-            Columns.List.Select((c, i) => new KeyValuePair<int, GridViewColumn>(i, c)).Where(p => p.Value.Shown(p.Key)).OrderBy(p => p.Value.Order(p.Key));
+            Columns.List.Select((c, i) => new KeyValuePair<int, GridViewColumn>(i, c)).Where(p => p.Value.Shown).OrderBy(p => p.Value.Order(p.Key));
 
         void EnsureBuilt()
         {
@@ -676,6 +675,7 @@ namespace DevExpress.Web.ASPxGridView
                 writer.RenderBeginTag(HtmlTextWriterTag.Td);
                 if (p.Value is GridViewCommandColumn cmd)
                 {
+                    if (!cmd.EditButton.Visible) { writer.RenderEndTag(); continue; }
                     RenderCommand(writer, cmd.UpdateButton, "UPDATEEDIT");
                     RenderCommand(writer, cmd.CancelButton, "CANCELEDIT");
                 }
