@@ -190,11 +190,11 @@ namespace ASP {
         }
         
         /// <summary>
-        /// Saving is the 'save' command of cb_container_tracking_p (cb_container_tracking_p_Callback).
+        /// The head script's btn_save_Click sends 'save' to cb_container_tracking_p (cb_container_tracking_p_Callback).
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control41(DevExpress.Web.ASPxEditors.ButtonClientSideEvents @__ctrl) {
-            @__ctrl.Click = "function(s,e){cb_container_tracking_p.PerformCallback('save');}";
+            @__ctrl.Click = "btn_save_Click";
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -673,7 +673,7 @@
         }
 
         function btn_save_Click(s, e) {
-            cb_billing.PerformCallback('save');
+            cb_container_tracking_p.PerformCallback('save');
         }
 
         function ConverttoBool(value) {
