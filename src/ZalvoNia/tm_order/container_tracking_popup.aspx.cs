@@ -338,12 +338,12 @@ namespace ZalvoNia.tm_order
             popup_menu_activity.Items[1].Text = SystemInfo.GetLabelByNum(7715, dsLabel);
 
             // ------------------------------------------ set col max length ------------------------------------------
-            ((DevExpress.Web.ASPxEditors.TextBoxPropertiesBase)((DevExpress.Web.ASPxGridView.GridViewDataTextColumn)this.gv_container_tracking_popup_master.Columns["vessel_name"]).PropertiesTextEdit).MaxLength = SystemInfo.GetMaxByTabCol("tm_order_vessel.vessel_name", dsLabel);
-            ((DevExpress.Web.ASPxEditors.TextBoxPropertiesBase)((DevExpress.Web.ASPxGridView.GridViewDataTextColumn)this.gv_container_tracking_popup_master.Columns["voyage_no"]).PropertiesTextEdit).MaxLength = SystemInfo.GetMaxByTabCol("tm_order_vessel.voyage_no", dsLabel);
-            ((DevExpress.Web.ASPxEditors.TextBoxPropertiesBase)((DevExpress.Web.ASPxGridView.GridViewDataTextColumn)this.gv_container_tracking_popup_master.Columns["berth_no"]).PropertiesTextEdit).MaxLength = SystemInfo.GetMaxByTabCol("tm_order_vessel.berth_no", dsLabel);
-            ((DevExpress.Web.ASPxEditors.TextBoxPropertiesBase)((DevExpress.Web.ASPxGridView.GridViewDataTextColumn)this.gv_container_tracking_popup_master.Columns["auth_no"]).PropertiesTextEdit).MaxLength = SystemInfo.GetMaxByTabCol("tm_order_vessel.auth_no", dsLabel);
+            ((DevExpress.Web.ASPxEditors.TextBoxPropertiesBase)((DevExpress.Web.ASPxGridView.GridViewDataTextColumn)this.gv_container_tracking_popup_master.Columns["vessel_name"]).PropertiesTextEdit).MaxLength = SystemInfo.GetMaxByTabCol("tm_vessel_schedule.vessel_name", dsLabel);
+            ((DevExpress.Web.ASPxEditors.TextBoxPropertiesBase)((DevExpress.Web.ASPxGridView.GridViewDataTextColumn)this.gv_container_tracking_popup_master.Columns["voyage_no"]).PropertiesTextEdit).MaxLength = SystemInfo.GetMaxByTabCol("tm_vessel_schedule.voyage_no", dsLabel);
+            ((DevExpress.Web.ASPxEditors.TextBoxPropertiesBase)((DevExpress.Web.ASPxGridView.GridViewDataTextColumn)this.gv_container_tracking_popup_master.Columns["berth_no"]).PropertiesTextEdit).MaxLength = SystemInfo.GetMaxByTabCol("tm_vessel_schedule.berth_no", dsLabel);
+            ((DevExpress.Web.ASPxEditors.TextBoxPropertiesBase)((DevExpress.Web.ASPxGridView.GridViewDataTextColumn)this.gv_container_tracking_popup_master.Columns["auth_no"]).PropertiesTextEdit).MaxLength = SystemInfo.GetMaxByTabCol("tm_vessel_schedule.auth_no", dsLabel);
             ((DevExpress.Web.ASPxEditors.TextBoxPropertiesBase)((DevExpress.Web.ASPxGridView.GridViewDataTextColumn)this.gv_container_tracking_popup_master.Columns["booking_ref"]).PropertiesTextEdit).MaxLength = SystemInfo.GetMaxByTabCol("tm_order_vessel.reference", dsLabel);
-            ((DevExpress.Web.ASPxEditors.TextBoxPropertiesBase)((DevExpress.Web.ASPxGridView.GridViewDataTextColumn)this.gv_container_tracking_popup_master.Columns["remarks"]).PropertiesTextEdit).MaxLength = SystemInfo.GetMaxByTabCol("tm_order_vessel.remarks", dsLabel);
+            ((DevExpress.Web.ASPxEditors.TextBoxPropertiesBase)((DevExpress.Web.ASPxGridView.GridViewDataTextColumn)this.gv_container_tracking_popup_master.Columns["remarks"]).PropertiesTextEdit).MaxLength = SystemInfo.GetMaxByTabCol("tm_vessel_schedule.remarks", dsLabel);
 
             ((DevExpress.Web.ASPxEditors.TextBoxPropertiesBase)((DevExpress.Web.ASPxGridView.GridViewDataTextColumn)this.gv_container_tracking_popup.Columns["remarks"]).PropertiesTextEdit).MaxLength = SystemInfo.GetMaxByTabCol("tm_order_container_trip.remarks", dsLabel);
 
