@@ -264,6 +264,8 @@ namespace DevExpress.Web.ASPxEditors
 
         protected override void Render(HtmlTextWriter writer)
         {
+            // A callback reply (a grid's edit row) is rendered without PreRender, so the list is bound here.
+            if (Items.List.Count == 0 && Page != null && Page.IsCallback && !string.IsNullOrEmpty(DataSourceID)) DataBindItems();
             if (Items.List.Count == 0) { RenderInput(writer, "text", Util.Text(Value) is var v && v.Length > 0 ? v : (string)ViewState["Text"] ?? ""); return; }
             AddAttributesToRender(writer);
             writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
