@@ -265,6 +265,7 @@ namespace DevExpress.Web.ASPxEditors
 
         protected override void Render(HtmlTextWriter writer)
         {
+            if (Items.List.Count == 0 && !string.IsNullOrEmpty(DataSourceID)) DataBindItems();
             if (Items.List.Count == 0) { RenderInput(writer, "text", Util.Text(Value) is var v && v.Length > 0 ? v : (string)ViewState["Text"] ?? ""); return; }
             AddAttributesToRender(writer);
             writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
