@@ -447,6 +447,7 @@ namespace ASP {
         private void __BuildControl__control307(GridViewClientSideEvents @__ctrl) {
             @__ctrl.BeginCallback = "activity_BeginCallback";
             @__ctrl.EndCallback = "activity_EndCallback";
+            @__ctrl.ContextMenu = "gv_tm_container_d_activity_ContextMenu";
             @__ctrl.RowDblClick = "function(s, e){s.StartEditRow(e.visibleIndex);}";
         }
         

@@ -167,6 +167,7 @@ namespace DevExpress.Web.ASPxGridView
 
     public class GridViewClientSideEvents : CallbackClientSideEventsBase
     {
+        public string ContextMenu { get; set; }
         public string RowDblClick { get; set; }
     }
 

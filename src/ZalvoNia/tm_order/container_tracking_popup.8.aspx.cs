@@ -161,9 +161,9 @@ namespace ZalvoNia.tm_order
             popup_menu_activity.Items.Add(completeItem);
 
             popup_menu_activity.ClientSideEvents.ItemClick = PopupMenuActivityItemClickScript;
-            // Clears the selected activity when the menu closes, so a stale id is not sent with a
+            // Clears the selected activity when the menu closes, so a stale one is not sent with a
             // later callback.
-            popup_menu_activity.ClientSideEvents.CloseUp = "function(s,e){hf_container_tracking_p.Set('container_activity_id','');}";
+            popup_menu_activity.ClientSideEvents.CloseUp = "function(s,e){hf_container_tracking_p.Set('activity','');}";
             return popup_menu_activity;
         }
 
