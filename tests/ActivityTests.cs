@@ -109,6 +109,7 @@ namespace Tests
                 var p = PageClient.Props(page.Callback(Grid, "DELETEROW|0"));
                 Assert.Equal("False", p["cp_success"]);
                 Assert.Equal("111", p["cp_msg_num"]);
+                Assert.Equal("W", p["cp_add_info"]);
                 Assert.Equal("W||||seed|", PageClient.Scalar(Row));
             }
             finally { Clean(); }
