@@ -227,15 +227,16 @@ BEGIN
 END //
 
 CREATE OR REPLACE PROCEDURE bl_select_bill_no_ddl(IN bill_no VARCHAR(200), IN tm_division_code VARCHAR(10), IN bill_type VARCHAR(10),
-  IN owner_code VARCHAR(20), IN order_no VARCHAR(30), IN order_source VARCHAR(10), IN startIndex BIGINT, IN endIndex BIGINT)
+  IN owner_code VARCHAR(20), IN order_no VARCHAR(30), IN order_source VARCHAR(10), IN container_d_id VARCHAR(20),
+  IN startIndex BIGINT, IN endIndex BIGINT)
 BEGIN
   SELECT t.bill_no, t.bill_to, t.bill_date FROM (
     SELECT b.bill_no, b.bill_to, b.bill_date, ROW_NUMBER() OVER (ORDER BY b.bill_no) AS rn FROM bl_bill b
     WHERE b.bill_no LIKE bill_no AND b.bill_type = IF(COALESCE(bill_type, '') IN ('', 'false', 'true'), 'B', bill_type)
       AND (NULLIF(tm_division_code, '') IS NULL OR b.division_code = tm_division_code)
       AND (NULLIF(owner_code, '') IS NULL OR b.owner_code = owner_code)
-      AND (NULLIF(order_no, '') IS NULL OR EXISTS (SELECT 1 FROM bl_bill_o o WHERE o.bill_id = b.bill_id AND o.order_no = order_no
-        AND (NULLIF(order_source, '') IS NULL OR o.order_source = order_source)))) t
+      AND EXISTS (SELECT 1 FROM bl_bill_o o WHERE o.bill_id = b.bill_id AND o.container_d_id = container_d_id
+        AND (NULLIF(order_no, '') IS NULL OR o.order_no = order_no) AND (NULLIF(order_source, '') IS NULL OR o.order_source = order_source))) t
   WHERE t.rn BETWEEN startIndex AND endIndex ORDER BY t.rn;
 END //
 

@@ -39,7 +39,7 @@ namespace ASP
         /// Client script for a bill number change. It calls back cb_billing, not this combo, with
         /// the arguments split by '|', so the server reads it in cb_billing_Callback.
         /// </summary>
-        const string BillNoValueChangedScript = "function(s,e){\r\n                                                cb_billing.PerformCallback('refill_data|O|false');}";
+        const string BillNoValueChangedScript = "function(s,e){\r\n                                                cb_billing.PerformCallback('refill_data|O|B');}";
 
         /// <summary>
         /// Builds a header label bound to its input through AssociatedControlID. A

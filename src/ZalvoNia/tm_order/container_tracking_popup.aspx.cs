@@ -412,6 +412,9 @@ namespace ZalvoNia.tm_order
                 memo_remarks.Text = dtShipment.Rows[0]["remarks"].ToString();
                 txt_container_size_type.Text = dtShipment.Rows[0]["size_type"].ToString();
                 hf_billing.Set("validation", dtShipment.Rows[0]["validation"].ToString());
+                hf_billing.Set("tm_division_code", dtShipment.Rows[0]["division_code"].ToString());
+                hf_billing.Set("order_no", dtShipment.Rows[0]["order_no"].ToString());
+                hf_billing.Set("order_source", dtShipment.Rows[0]["order_source"].ToString());
 
                 //trailer & subcon:
                 cbo_trailer_no.Text = dtShipment.Rows[0]["trailer_plate_no"].ToString();
@@ -2150,7 +2153,7 @@ namespace ZalvoNia.tm_order
                 // With no bill, only the division and owner at the end carry data, taken from the
                 // query string. The literal booleans keep Convert.ToBoolean in the readers from
                 // meeting an empty ready flag.
-                result = "||||||||||" + false + "|||||||||" + false + "|" + false + "|" + true + "|" + true + "|||||" + Request.QueryString["division_code"] + "|" + Request.QueryString["owner_code"];
+                result = "||||||||||" + false + "||||||||" + false + "|" + false + "|" + true + "|" + true + "||||||" + Request.QueryString["division_code"] + "|" + Request.QueryString["owner_code"];
             }
 
             return result;
@@ -2382,9 +2385,8 @@ namespace ZalvoNia.tm_order
         }
 
         /// <summary>
-        /// Bill number list for this owner and order. The hidden-field keys used here must have
-        /// been set by the client, or Get returns null and ToString throws. The combo is not bound
-        /// here, so the rows come from the cbo_bill_no_Callback rebind.
+        /// Bill number list of this container, owner and order. Refill_Data sets the hidden-field
+        /// keys used here from the container's order.
         /// </summary>
         protected void cbo_bill_no_ItemsRequestedByFilterCondition(object source, ListEditItemsRequestedByFilterConditionEventArgs e)
         {
@@ -2402,9 +2404,12 @@ namespace ZalvoNia.tm_order
                 Sql_filter.SelectParameters.Add("owner_code", DbType.String, txt_owner_code.Text);
                 Sql_filter.SelectParameters.Add("order_no", DbType.String, hf_billing.Get("order_no").ToString());
                 Sql_filter.SelectParameters.Add("order_source", DbType.String, hf_billing.Get("order_source").ToString());
+                Sql_filter.SelectParameters.Add("container_d_id", DbType.String, Request.QueryString["container_d_id"]);
                 Sql_filter.SelectParameters.Add("startIndex", TypeCode.Int64, (e.BeginIndex + 1).ToString());
                 Sql_filter.SelectParameters.Add("endIndex", TypeCode.Int64, (e.EndIndex + 1).ToString());
 
+                comboBox.DataSource = Sql_filter;
+                comboBox.DataBind();
             }
             comboBox.Text = save_value.ToString();
         }
