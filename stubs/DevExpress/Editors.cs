@@ -154,6 +154,7 @@ namespace DevExpress.Web.ASPxEditors
         public string FieldName { get => (string)State["FieldName"]; set => State["FieldName"] = value; }
     }
 
+    [ControlValueProperty("Value")]
     public abstract class ASPxEditBase : ASPxWebControl
     {
         protected ASPxEditBase(HtmlTextWriterTag tag) : base(tag) { }

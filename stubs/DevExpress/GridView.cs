@@ -426,11 +426,12 @@ namespace DevExpress.Web.ASPxGridView
                     Controls.Add(c);
                     c.DataBind();
                 }
-                else if (!col.ReadOnly && !string.IsNullOrEmpty(col.FieldName))
+                else if (!string.IsNullOrEmpty(col.FieldName))
                 {
                     ASPxEditBase editor = col.CreateEditor();
                     editor.ID = "v" + p.Key;
                     editor.EnableViewState = false;
+                    editor.ReadOnly = col.ReadOnly;
                     if (col.PropertiesEdit != null) editor.ControlStyle.MergeWith(col.PropertiesEdit.Style);
                     if (item != null) editor.Value = Util.Eval(item, col.FieldName);
                     editCells[col] = editor;

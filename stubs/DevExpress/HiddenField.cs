@@ -16,6 +16,7 @@ namespace DevExpress.Web.ASPxHiddenField
         public void Set(string key, object value) => values[key] = value;
         public object Get(string key) => values.TryGetValue(key, out object v) ? v : null;
         public bool Contains(string key) => values.ContainsKey(key);
+        public object this[string key] { get => Get(key); set => Set(key, value); }
 
         bool IPostBackDataHandler.LoadPostData(string postDataKey, NameValueCollection postCollection)
         {
