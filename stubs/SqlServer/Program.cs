@@ -155,8 +155,8 @@ sealed class Session(TcpClient client, string connectionString)
         var outs = new List<(int Ordinal, MySqlParameter Param)>();
         foreach (var (pn, mode) in Parameters(name))
         {
-            int i = sent.FindIndex(p => (p.Status & 2) == 0 && string.Equals(Clean(p.Name), pn, StringComparison.OrdinalIgnoreCase));
-            var mp = cmd.Parameters.AddWithValue(pn, i >= 0 ? sent[i].Value : DBNull.Value);
+            int i = sent.FindIndex(p => string.Equals(Clean(p.Name), pn, StringComparison.OrdinalIgnoreCase));
+            var mp = cmd.Parameters.AddWithValue(pn, i >= 0 && (sent[i].Status & 2) == 0 ? sent[i].Value : DBNull.Value);
             mp.Direction = mode == "OUT" ? ParameterDirection.Output : mode == "INOUT" ? ParameterDirection.InputOutput : ParameterDirection.Input;
             if (i >= 0 && (sent[i].Status & 1) != 0 && mode != "IN") outs.Add((i, mp));
         }
