@@ -837,6 +837,9 @@ proc: BEGIN
   END IF;
   IF qty IS NULL THEN SET o_msg_num = 731; LEAVE proc; END IF;
   IF COALESCE(invoice_line_description, '') = '' THEN SET o_msg_num = 1032; LEAVE proc; END IF;
+  SET o_msg_num = CASE WHEN COALESCE(charge_code, '') = '' THEN 723 WHEN COALESCE(charge_unit, '') = '' THEN 724
+    WHEN COALESCE(currency_code, '') = '' THEN 725 ELSE o_msg_num END;
+  IF o_msg_num <> 11 THEN LEAVE proc; END IF;
   SET v_bad = CASE
     WHEN NOT EXISTS (SELECT 1 FROM bl_charge_code c WHERE c.charge_code = charge_code) THEN COALESCE(charge_code, 'charge_code')
     WHEN NOT EXISTS (SELECT 1 FROM bl_charge_unit u WHERE u.charge_unit = charge_unit) THEN COALESCE(charge_unit, 'charge_unit')

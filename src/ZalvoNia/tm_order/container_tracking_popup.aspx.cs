@@ -2197,9 +2197,7 @@ namespace ZalvoNia.tm_order
                     cmd.Parameters.AddWithValue("@fr_currency_code", fr_currency);
                     cmd.Parameters.AddWithValue("@to_currency_code", to_currency);
 
-                    // The decimal output is declared with no precision or scale set, so the
-                    // returned value may be rounded by the provider's defaults.
-                    SqlParameter rate = new SqlParameter("@rate", SqlDbType.Decimal); rate.Value = ""; rate.Direction = ParameterDirection.Output; cmd.Parameters.Add(rate);
+                    SqlParameter rate = new SqlParameter("@rate", SqlDbType.Decimal); rate.Precision = 18; rate.Scale = 6; rate.Value = ""; rate.Direction = ParameterDirection.Output; cmd.Parameters.Add(rate);
 
                     cmd.ExecuteNonQuery();
 
