@@ -227,15 +227,16 @@ BEGIN
 END //
 
 CREATE OR REPLACE PROCEDURE bl_select_bill_no_ddl(IN bill_no VARCHAR(200), IN tm_division_code VARCHAR(10), IN bill_type VARCHAR(10),
-  IN owner_code VARCHAR(20), IN order_no VARCHAR(30), IN order_source VARCHAR(10), IN startIndex BIGINT, IN endIndex BIGINT)
+  IN owner_code VARCHAR(20), IN order_no VARCHAR(30), IN order_source VARCHAR(10), IN container_d_id VARCHAR(20),
+  IN startIndex BIGINT, IN endIndex BIGINT)
 BEGIN
   SELECT t.bill_no, t.bill_to, t.bill_date FROM (
     SELECT b.bill_no, b.bill_to, b.bill_date, ROW_NUMBER() OVER (ORDER BY b.bill_no) AS rn FROM bl_bill b
     WHERE b.bill_no LIKE bill_no AND b.bill_type = IF(COALESCE(bill_type, '') IN ('', 'false', 'true'), 'B', bill_type)
       AND (NULLIF(tm_division_code, '') IS NULL OR b.division_code = tm_division_code)
       AND (NULLIF(owner_code, '') IS NULL OR b.owner_code = owner_code)
-      AND (NULLIF(order_no, '') IS NULL OR EXISTS (SELECT 1 FROM bl_bill_o o WHERE o.bill_id = b.bill_id AND o.order_no = order_no
-        AND (NULLIF(order_source, '') IS NULL OR o.order_source = order_source)))) t
+      AND EXISTS (SELECT 1 FROM bl_bill_o o WHERE o.bill_id = b.bill_id AND o.container_d_id = container_d_id
+        AND (NULLIF(order_no, '') IS NULL OR o.order_no = order_no) AND (NULLIF(order_source, '') IS NULL OR o.order_source = order_source))) t
   WHERE t.rn BETWEEN startIndex AND endIndex ORDER BY t.rn;
 END //
 
@@ -836,6 +837,9 @@ proc: BEGIN
   END IF;
   IF qty IS NULL THEN SET o_msg_num = 731; LEAVE proc; END IF;
   IF COALESCE(invoice_line_description, '') = '' THEN SET o_msg_num = 1032; LEAVE proc; END IF;
+  SET o_msg_num = CASE WHEN COALESCE(charge_code, '') = '' THEN 723 WHEN COALESCE(charge_unit, '') = '' THEN 724
+    WHEN COALESCE(currency_code, '') = '' THEN 725 ELSE o_msg_num END;
+  IF o_msg_num <> 11 THEN LEAVE proc; END IF;
   SET v_bad = CASE
     WHEN NOT EXISTS (SELECT 1 FROM bl_charge_code c WHERE c.charge_code = charge_code) THEN COALESCE(charge_code, 'charge_code')
     WHEN NOT EXISTS (SELECT 1 FROM bl_charge_unit u WHERE u.charge_unit = charge_unit) THEN COALESCE(charge_unit, 'charge_unit')
