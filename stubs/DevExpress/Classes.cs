@@ -217,34 +217,3 @@ namespace DevExpress.Web.ASPxClasses
         }
     }
 }
-
-namespace DevExpress.Data { internal class NamespacePlaceholder { } }
-namespace DevExpress.Data.Async.Helpers { internal class NamespacePlaceholder { } }
-namespace DevExpress.Data.Filtering { internal class NamespacePlaceholder { } }
-namespace DevExpress.Data.Helpers { internal class NamespacePlaceholder { } }
-namespace DevExpress.Data.Linq { internal class NamespacePlaceholder { } }
-namespace DevExpress.Data.Linq.Helpers { internal class NamespacePlaceholder { } }
-namespace DevExpress.Data.PivotGrid { internal class NamespacePlaceholder { } }
-namespace DevExpress.Web { internal class NamespacePlaceholder { } }
-namespace DevExpress.Web.ASPxCallbackPanel { internal class NamespacePlaceholder { } }
-namespace DevExpress.Web.ASPxClasses.Internal { internal class NamespacePlaceholder { } }
-namespace DevExpress.Web.ASPxDataView { internal class NamespacePlaceholder { } }
-namespace DevExpress.Web.ASPxFileManager { internal class NamespacePlaceholder { } }
-namespace DevExpress.Web.ASPxFormLayout { internal class NamespacePlaceholder { } }
-namespace DevExpress.Web.ASPxGridLookup { internal class NamespacePlaceholder { } }
-namespace DevExpress.Web.ASPxGridView.Export { internal class NamespacePlaceholder { } }
-namespace DevExpress.Web.ASPxGridView.Rendering { internal class NamespacePlaceholder { } }
-namespace DevExpress.Web.ASPxHtmlEditor { internal class NamespacePlaceholder { } }
-namespace DevExpress.Web.ASPxNavBar { internal class NamespacePlaceholder { } }
-namespace DevExpress.Web.ASPxPager { internal class NamespacePlaceholder { } }
-namespace DevExpress.Web.ASPxPivotGrid { internal class NamespacePlaceholder { } }
-namespace DevExpress.Web.ASPxRoundPanel { internal class NamespacePlaceholder { } }
-namespace DevExpress.Web.ASPxSplitter { internal class NamespacePlaceholder { } }
-namespace DevExpress.Web.ASPxTabbedMDI { internal class NamespacePlaceholder { } }
-namespace DevExpress.Web.ASPxThemes { internal class NamespacePlaceholder { } }
-namespace DevExpress.Web.ASPxTimer { internal class NamespacePlaceholder { } }
-namespace DevExpress.Web.ASPxTreeList { internal class NamespacePlaceholder { } }
-namespace DevExpress.Web.ASPxTreeView { internal class NamespacePlaceholder { } }
-namespace DevExpress.Web.ASPxUploadControl { internal class NamespacePlaceholder { } }
-namespace DevExpress.Web.ASPxUploadControl.Pickers { internal class NamespacePlaceholder { } }
-namespace DevExpress.Web.ASPxWebControl { internal class NamespacePlaceholder { } }
