@@ -129,6 +129,12 @@ BEGIN
   WHERE l.table_column IS NOT NULL AND FIND_IN_SET(l.table_column, REPLACE(table_columns, ' ', '')) > 0 ORDER BY l.table_column;
 END //
 
+-- ---------------------------------------------------------------- message text (common/error_message.aspx)
+CREATE OR REPLACE PROCEDURE sys_select_message_by_num(IN msg_num INT)
+BEGIN
+  SELECT m.msg_desc FROM sys_message m WHERE m.msg_num = msg_num;
+END //
+
 -- ---------------------------------------------------------------- container header
 CREATE OR REPLACE PROCEDURE tm_select_container_tracking_popup_master(IN container_d_id INT)
 BEGIN

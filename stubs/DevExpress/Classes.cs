@@ -90,6 +90,24 @@ namespace DevExpress.Web.ASPxClasses
 
         public void ApplyStyleSheetThemeInternal() { }
 
+        // Events of the grid column's properties, for an editor the grid creates in its edit row.
+        internal object PropertyEvents;
+
+        // What the control's client object needs beyond its ids, events and JSProperties.
+        internal virtual void AddClientProps(IDictionary<string, object> props) { }
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            ClientSide.Register(Page);
+        }
+
+        public override void RenderControl(HtmlTextWriter writer)
+        {
+            base.RenderControl(writer);
+            if (Visible && Page != null) writer.Write(ClientSide.CreateScript(this));
+        }
+
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             base.AddAttributesToRender(writer);

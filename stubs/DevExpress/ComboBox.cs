@@ -262,6 +262,17 @@ namespace DevExpress.Web.ASPxEditors
 
         string ICallbackEventHandler.GetCallbackResult() => callbackReply;
 
+        internal override void AddClientProps(IDictionary<string, object> props)
+        {
+            base.AddClientProps(props);
+            props["items"] = Items.List.Select(i => new object[] { Util.Text(i.Value), i.Text, i.ColumnTexts.ToDictionary(c => c.Key, c => c.Value) });
+            props["columns"] = Columns.List.Select(c => c.FieldName);
+            props["format"] = TextFormatString;
+            props["callbackMode"] = EnableCallbackMode;
+            props["pageSize"] = CallbackPageSize;
+            props["filter"] = IncrementalFilteringMode.ToString();
+        }
+
         protected override void Render(HtmlTextWriter writer)
         {
             if (Items.List.Count == 0 && !string.IsNullOrEmpty(DataSourceID)) DataBindItems();

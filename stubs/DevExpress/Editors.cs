@@ -1,5 +1,6 @@
 // Stand-in for the DevExpress ASP.NET controls: editors (label, text box, memo, date edit, check box, button) and their settings.
 using System;
+using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Globalization;
 using System.Web.UI;
@@ -172,6 +173,13 @@ namespace DevExpress.Web.ASPxEditors
         public virtual string Text { get => (string)ViewState["Text"] ?? ""; set => ViewState["Text"] = value ?? ""; }
         public override object Value { get => Text.Length == 0 ? null : Text; set => Text = Util.Text(value); }
         public ValidationSettings ValidationSettings => validationSettings ??= new ValidationSettings();
+
+        internal override void AddClientProps(IDictionary<string, object> props)
+        {
+            if (validationSettings == null) return;
+            if (validationSettings.RequiredField.IsRequired) props["required"] = validationSettings.RequiredField.ErrorText ?? "";
+            props["errorText"] = validationSettings.ErrorText;
+        }
 
         bool IPostBackDataHandler.LoadPostData(string postDataKey, NameValueCollection postCollection)
         {

@@ -432,6 +432,7 @@ namespace DevExpress.Web.ASPxGridView
                     editor.ID = "v" + p.Key;
                     editor.EnableViewState = false;
                     editor.ReadOnly = col.ReadOnly;
+                    editor.PropertyEvents = col.PropertiesEdit?.GetType().GetProperty("ClientSideEvents")?.GetValue(col.PropertiesEdit);
                     if (col.PropertiesEdit != null) editor.ControlStyle.MergeWith(col.PropertiesEdit.Style);
                     if (item != null) editor.Value = Util.Eval(item, col.FieldName);
                     editCells[col] = editor;
@@ -590,6 +591,12 @@ namespace DevExpress.Web.ASPxGridView
             if (e.Cancel) return;
             if (editIndex >= 0) editIndex = -1;
             Run(done => View().Delete(e.Keys, e.Values, done));
+        }
+
+        internal override void AddClientProps(IDictionary<string, object> props)
+        {
+            props["rows"] = rows.Select(r => r is System.Data.DataRowView rv ? rv.Row.Table.Columns.Cast<System.Data.DataColumn>().ToDictionary(c => c.ColumnName, c => rv[c.ColumnName]) : null);
+            props["editors"] = editCells.Where(c => c.Value is ASPxEditBase).ToDictionary(c => ((GridViewDataColumn)c.Key).FieldName, c => c.Value.UniqueID);
         }
 
         protected override void RenderContents(HtmlTextWriter writer)
