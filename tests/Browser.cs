@@ -26,7 +26,13 @@ namespace Tests
 
         public IWebElement Find(string css) => Driver.FindElement(By.CssSelector(css));
 
-        public T Wait<T>(Func<T> until) => new WebDriverWait(Driver, TimeSpan.FromSeconds(15)).Until(_ => until());
+        // Waits for what the page's callbacks bring (a grid's reply replaces its elements while they are read).
+        public T Wait<T>(Func<T> until)
+        {
+            var wait = new WebDriverWait(Driver, TimeSpan.FromSeconds(15));
+            wait.IgnoreExceptionTypes(typeof(StaleElementReferenceException));
+            return wait.Until(_ => until());
+        }
 
         public void Type(string id, string text)
         {

@@ -29,5 +29,20 @@ namespace Tests
             Assert.Contains("tare_weight", b.Message());
             Assert.Empty(b.Errors());
         }
+
+        [Fact]
+        public void J16_PreviousBillButtonShowsTheOlderBillAndItsLines()
+        {
+            using var b = new Browser();
+            b.Find("li[data-name=Billing]").Click();
+            b.Id("btn_prev").Click();
+            b.Wait(() => b.Id("txt_invoice_b").GetAttribute("value") == "INV25000001");
+            Assert.Equal("B25000001", b.Id("cbo_bill_no_b").GetAttribute("value"));
+            Assert.False(b.Id("btn_prev").Enabled);
+            Assert.True(b.Id("btn_next").Enabled);
+            b.Wait(() => b.Id("gv_bill_cntr_b").Text.Contains("HAUL"));
+            Assert.DoesNotContain("LIFT", b.Id("gv_bill_cntr_b").Text);
+            Assert.Empty(b.Errors());
+        }
     }
 }

@@ -54,12 +54,16 @@ var ASPx = (function () {
             if (typeof h === 'function') return h(this, e);
         },
         // Posts arg to the control's server side; the reply's JSProperties go on the object before done(payload).
+        // done runs after WebForm_DoCallback has let go of the reply: a callback started from a handler opens
+        // a request whose readystatechange would otherwise handle the same reply again.
         callback: function (arg, done) {
             var self = this;
             this.d.cb(arg == null ? '' : String(arg), function (result) {
-                var i = result.indexOf('\n');
-                decodeProps(i < 0 ? result : result.substring(0, i), self);
-                done(i < 0 ? '' : result.substring(i + 1));
+                setTimeout(function () {
+                    var i = result.indexOf('\n');
+                    decodeProps(i < 0 ? result : result.substring(0, i), self);
+                    done(i < 0 ? '' : result.substring(i + 1));
+                }, 0);
             }, function (message) { alert(message); });
         }
     };
@@ -350,6 +354,7 @@ var ASPx = (function () {
             this.Raise('BeginCallback', {});
             this.callback(arg, function (payload) {
                 self.items = self.parse(payload);
+                self.filter = null;
                 self.sel = self.find(function (i) { return i.text === self.el.value; });
                 self.Raise('EndCallback', {});
             });
@@ -368,25 +373,21 @@ var ASPx = (function () {
             this.sync();
             clearTimeout(this.timer);
             if (!this.d.callbackMode) { this.ShowDropDown(); return; }
-            this.timer = setTimeout(function () {
-                self.filter = text;
-                self.callback('FILTER|0|' + (self.d.pageSize - 1) + '|' + text, function (payload) {
-                    if (self.el.value !== text) return;
-                    self.items = self.parse(payload);
-                    self.end = self.items.length < self.d.pageSize;
-                    self.ShowDropDown();
-                });
-            }, 250);
+            this.timer = setTimeout(function () { self.load(text, 0); }, 250);
         },
         more: function () {
-            var self = this, begin = this.items.length;
-            if (!this.d.callbackMode || this.end || this.loading || this.filter == null) return;
+            if (this.d.callbackMode && !this.end && !this.loading && this.filter != null) this.load(this.filter, this.items.length);
+        },
+        load: function (filter, begin) {
+            var self = this;
+            this.filter = filter;
             this.loading = true;
-            this.callback('FILTER|' + begin + '|' + (begin + this.d.pageSize - 1) + '|' + this.filter, function (payload) {
+            this.callback('FILTER|' + begin + '|' + (begin + this.d.pageSize - 1) + '|' + filter, function (payload) {
                 var page = self.parse(payload);
                 self.loading = false;
+                if (self.filter !== filter) return;
                 self.end = page.length < self.d.pageSize;
-                self.items = self.items.concat(page);
+                self.items = begin ? self.items.concat(page) : page;
                 self.ShowDropDown();
             });
         },
@@ -395,7 +396,9 @@ var ASPx = (function () {
             if (!text || this.d.filter == 'None' || this.items[this.sel] === item) return true;
             return this.d.filter == 'Contains' ? t.indexOf(text) >= 0 : t.indexOf(text) == 0;
         },
+        // In callback mode an empty list loads its first page, unfiltered, when it drops down.
         ShowDropDown: function () {
+            if (this.d.callbackMode && !this.items.length && this.filter == null) { this.load('', 0); return; }
             var self = this, list = this.list, columns = this.d.columns || [], p = position(this.el);
             list.innerHTML = '';
             var table = list.appendChild(document.createElement('table'));

@@ -619,6 +619,35 @@
                         cb_billing.PerformCallback('refill_data|O|false');
                     }
                 }
+                else if (array[0] == 'refill_data') {
+                    if (array[1] != '') {
+                        cbo_bill_no_b.SetValue(array[1]);
+                        cbo_bill_to_b.SetValue(array[2]);
+                        txt_bill_date_b.SetText(array[3]);
+                        memo_reference_b.SetText(array[4]);
+                        txt_add_ref_b.SetText(array[5]);
+                        txt_invoice_b.SetText(array[6]);
+                        cbo_contract_b.SetText(array[7]);
+                        txt_remarks_b.SetText(array[8]);
+                        txt_remarks2_b.SetText(array[9]);
+                        txt_currency_code_b.SetText(array[10]);
+                        chk_readytobill_b.SetChecked(ConverttoBool(array[11]));
+                        txt_net_amount_b.SetText(array[12]);
+                        txt_tax_amount_b.SetText(array[13]);
+                        txt_tot_amount_b.SetText(array[14]);
+                        txt_created_by_b.SetText(array[15] == '' ? '' : array[15] + '-' + array[16]);
+                        txt_updated_by_b.SetText(array[17] == '' ? '' : array[17] + '-' + array[18]);
+                        btn_prev.SetEnabled(ConverttoBool(array[19]));
+                        btn_next.SetEnabled(ConverttoBool(array[20]));
+                        btn_first.SetEnabled(ConverttoBool(array[21]));
+                        btn_last.SetEnabled(ConverttoBool(array[22]));
+                        txt_generated_by_b.SetText(array[23] == '' ? '' : array[23] + '-' + array[24]);
+                        txt_printed_by_b.SetText(array[25] == '' ? '' : array[25] + '-' + array[26]);
+                        txt_division_b.SetText(array[28]);
+                        txt_owner_code_b.SetText(array[29]);
+                        gv_bill_cntr_b.PerformCallback('rebind');
+                    }
+                }
                 else if (array[0] == 'ex_rate') {
                     if (gv_bill_cntr_b.IsEditing() || gv_bill_cntr_b.IsNewRowEditing())
                         gv_bill_cntr_b.GetEditor('exchange_rate').SetText(array[1]);
