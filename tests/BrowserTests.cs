@@ -7,7 +7,8 @@ namespace Tests
     // The page in a browser: its client script drives the stand-in's client objects and callbacks.
     public class BrowserTests : IDisposable
     {
-        public void Dispose() => PageClient.Scalar("UPDATE tm_order_container_d SET seal_no = 'SL-778' WHERE container_d_id = 1");
+        public void Dispose() => PageClient.Scalar("UPDATE tm_order_container_d SET seal_no = 'SL-778' WHERE container_d_id = 1; " +
+            "UPDATE tm_order_container_trip SET job_status = 'N', ready_status = '0', ready_date = NULL, updated_by = NULL, updated_date = NULL WHERE container_d_id = 1 AND leg_no = 3");
 
         [Fact]
         public void J1_J2_TabsSwitchAndSaveShowsTheMessagePage()
@@ -27,6 +28,21 @@ namespace Tests
             b.Type("txt_tare_weight", "abc");
             b.Id("btn_save").Click();
             Assert.Contains("tare_weight", b.Message());
+            Assert.Empty(b.Errors());
+        }
+
+        [Fact]
+        public void J7_SetReadyFromTheLegsContextMenu()
+        {
+            using var b = new Browser();
+            IWebElement leg = b.Find("#gv_container_tracking_popup tr[data-visible-index='2']");
+            Assert.Contains("N", leg.Text);
+            new OpenQA.Selenium.Interactions.Actions(b.Driver).ContextClick(leg).Perform();
+            IWebElement setReady = b.Wait(() => b.Find("#popup_menu li[data-name=setready]") is var item && item.Displayed ? item : null);
+            Assert.False(b.Find("#popup_menu li[data-name=complete]").Displayed);
+            setReady.Click();
+            b.Wait(() => b.Find("#gv_container_tracking_popup tr[data-visible-index='2'] td:nth-child(4)").Text == "A");
+            Assert.Equal("A", PageClient.Scalar("SELECT job_status FROM tm_order_container_trip WHERE container_d_id = 1 AND leg_no = 3"));
             Assert.Empty(b.Errors());
         }
 

@@ -104,6 +104,11 @@
             if (e == 27) { gv_container_tracking_popup_master.CancelEdit(); }
         }
 
+        function ProcessKeyDown3(e) {
+            if (e == 13) { gv_tm_container_d_activity.UpdateEdit(); }
+            if (e == 27) { gv_tm_container_d_activity.CancelEdit(); }
+        }
+
         var command_master, command;
         function gv_popup_master_BeginCallback(s, e) {
             command_master = e.command;
