@@ -32,9 +32,9 @@ var ASPx = (function () {
         var r = el.getBoundingClientRect();
         return { left: r.left + window.pageXOffset, top: r.top + window.pageYOffset, bottom: r.bottom + window.pageYOffset };
     }
-    function hideOnOutside(o, owner) {
+    function hideOnOutside(o, owners) {
         document.addEventListener('mousedown', function (ev) {
-            if (o.shown && !owner.contains(ev.target)) o.Hide();
+            if (o.shown && !owners.some(function (e) { return e.contains(ev.target); })) o.Hide();
         });
     }
 
@@ -244,7 +244,7 @@ var ASPx = (function () {
                     self.Hide();
                 });
             });
-            hideOnOutside(this, el);
+            hideOnOutside(this, [el]);
         },
         ShowAtPos: function (x, y) {
             this.el.style.left = x + 'px';
@@ -285,10 +285,19 @@ var ASPx = (function () {
             old.parentNode.replaceChild(input, old);
             input.parentNode.insertBefore(hidden, input.nextSibling);
             this.hidden = hidden;
+            var self = this, button = input.parentNode.insertBefore(document.createElement('span'), hidden);
+            button.textContent = '\u25bc';
+            button.className = 'dxcb-button';
+            button.style.cssText = 'cursor:pointer;font-size:9px;margin-left:-14px;position:relative';
+            button.addEventListener('mousedown', function (ev) {
+                ev.preventDefault();
+                if (input.disabled || input.readOnly) return;
+                self.list.style.display == 'none' ? self.ShowDropDown() : self.HideDropDown();
+            });
+            this.button = button;
             this.items = (d.items || []).map(function (i) { return { value: i[0], text: i[1], cols: i[2] }; });
             this.sel = this.find(function (i) { return i.value !== '' && i.value == old.value; });
             Edit.prototype.attach.call(this, d, input);
-            var self = this;
             input.addEventListener('input', function () { self.typed(); });
             input.addEventListener('keydown', function (ev) { if (ev.keyCode == 27) self.HideDropDown(); });
             this.sync();
@@ -300,8 +309,9 @@ var ASPx = (function () {
                 if (self.list.scrollTop + self.list.clientHeight >= self.list.scrollHeight - 2) self.more();
             });
             document.body.appendChild(this.list);
-            hideOnOutside({ get shown() { return self.list.style.display != 'none'; }, Hide: function () { self.HideDropDown(); } }, this.list);
+            hideOnOutside({ get shown() { return self.list.style.display != 'none'; }, Hide: function () { self.HideDropDown(); } }, [this.list, this]);
         },
+        contains: function (node) { return this.button.contains(node) || this.el.contains(node); },
         find: function (test) {
             for (var i = 0; i < this.items.length; i++) if (test(this.items[i])) return i;
             return -1;
