@@ -87,7 +87,8 @@ var ASPx = (function () {
         // Runs the required-field rule and the Validation event; an invalid value shows its error text beside the editor.
         Validate: function () {
             var e = { value: this.GetValue(), isValid: true, errorText: this.d.errorText || '' };
-            if (this.d.required != null && (e.value == null || e.value === '')) { e.isValid = false; e.errorText = this.d.required; }
+            if (!this.GetVisible()) e.isValid = true;
+            else if (this.d.required != null && (e.value == null || e.value === '')) { e.isValid = false; e.errorText = this.d.required; }
             else this.Raise('Validation', e);
             var main = this.GetMainElement(), err = this.error;
             if (!e.isValid && main) {
@@ -311,6 +312,7 @@ var ASPx = (function () {
             document.body.appendChild(this.list);
             hideOnOutside({ get shown() { return self.list.style.display != 'none'; }, Hide: function () { self.HideDropDown(); } }, [this.list, this]);
         },
+        SetVisible: function (visible) { Edit.prototype.SetVisible.call(this, visible); this.button.style.display = visible ? '' : 'none'; },
         contains: function (node) { return this.button.contains(node) || this.el.contains(node); },
         find: function (test) {
             for (var i = 0; i < this.items.length; i++) if (test(this.items[i])) return i;
