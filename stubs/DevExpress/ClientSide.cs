@@ -17,7 +17,7 @@ namespace DevExpress.Web.ASPxClasses
     internal static class ClientSide
     {
         static string library;
-        static readonly Regex Identifier = new Regex(@"^[A-Za-z_$][\w$.]*$");
+        static readonly Regex Identifier = new Regex(@"^[A-Za-z_$][\w$]*$");
 
         // JavaScript written as it is into the create script (event handlers, the callback function).
         internal sealed class Raw
@@ -33,6 +33,7 @@ namespace DevExpress.Web.ASPxClasses
             if (library == null)
                 using (var r = new StreamReader(typeof(ClientSide).Assembly.GetManifestResourceStream("ASPx.js"))) library = r.ReadToEnd();
             cs.RegisterClientScriptBlock(typeof(ClientSide), "ASPx", library, true);
+            // Makes ASP.NET render its callback script (WebForm_DoCallback, WebForm_InitCallback) before the controls.
             cs.GetCallbackEventReference("ASPx", "null", "null", "null", "null", true);
         }
 
