@@ -83,7 +83,6 @@ var ASPx = (function () {
         SetText: function (text) { this.GetInputElement().value = text == null ? '' : text; },
         GetValue: function () { var t = this.GetText(); return t === '' ? null : t; },
         SetValue: function (value) { this.SetText(value); },
-        GetChecked: function () { return false; },
         // Runs the required-field rule and the Validation event; an invalid value shows its error text beside the editor.
         Validate: function () {
             var e = { value: this.GetValue(), isValid: true, errorText: this.d.errorText || '' };
