@@ -8,7 +8,8 @@ namespace Tests
     public class BrowserTests : IDisposable
     {
         public void Dispose() => PageClient.Scalar("UPDATE tm_order_container_d SET seal_no = 'SL-778' WHERE container_d_id = 1; " +
-            "UPDATE tm_order_container_trip SET job_status = 'N', ready_status = '0', ready_date = NULL, updated_by = NULL, updated_date = NULL WHERE container_d_id = 1 AND leg_no = 3");
+            "UPDATE tm_order_container_trip SET job_status = 'N', ready_status = '0', ready_date = NULL, updated_by = NULL, updated_date = NULL WHERE container_d_id = 1 AND leg_no = 3; " +
+            "UPDATE tm_order_vessel SET voyage_no = 'V123E', updated_by = NULL, updated_date = NULL WHERE id = 1");
 
         [Fact]
         public void J1_J2_TabsSwitchAndSaveShowsTheMessagePage()
@@ -28,6 +29,25 @@ namespace Tests
             b.Type("txt_tare_weight", "abc");
             b.Id("btn_save").Click();
             Assert.Contains("tare_weight", b.Message());
+            Assert.Empty(b.Errors());
+        }
+
+        [Fact]
+        public void J4_EnterInTheVesselEditRowSavesItAndEscCancels()
+        {
+            using var b = new Browser();
+            const string Row = "#gv_container_tracking_popup_master tr[data-visible-index='0']";
+            new OpenQA.Selenium.Interactions.Actions(b.Driver).DoubleClick(b.Find(Row)).Perform();
+            IWebElement voyage = b.Wait(() => b.Find("#gv_container_tracking_popup_master tr.edit-row input[name$='$v2']"));
+            voyage.Clear();
+            voyage.SendKeys("V777W" + Keys.Enter);
+            b.Wait(() => b.Find(Row).Text.Contains("V777W"));
+            Assert.Equal("V777W", PageClient.Scalar("SELECT voyage_no FROM tm_order_vessel WHERE id = 1"));
+
+            new OpenQA.Selenium.Interactions.Actions(b.Driver).DoubleClick(b.Find(Row)).Perform();
+            b.Wait(() => b.Find("#gv_container_tracking_popup_master tr.edit-row input[name$='$v2']")).SendKeys("X" + Keys.Escape);
+            b.Wait(() => b.Driver.FindElements(By.CssSelector("#gv_container_tracking_popup_master tr.edit-row")).Count == 0);
+            Assert.Equal("V777W", PageClient.Scalar("SELECT voyage_no FROM tm_order_vessel WHERE id = 1"));
             Assert.Empty(b.Errors());
         }
 

@@ -163,16 +163,16 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control48(GridViewColumnCollection @__ctrl) {
             @__ctrl.Add(this.NewEditCommandColumn(0, true));
-            @__ctrl.Add(NewKeyDownTextColumn("vessel_name", "Vessel Name", 1, 120D, "ProcessKeyDown"));
-            @__ctrl.Add(NewKeyDownTextColumn("voyage_no", "Voyage No", 2, 80D, "ProcessKeyDown"));
+            @__ctrl.Add(NewKeyDownTextColumn("vessel_name", "Vessel Name", 1, 120D, "ProcessKeyDown4"));
+            @__ctrl.Add(NewKeyDownTextColumn("voyage_no", "Voyage No", 2, 80D, "ProcessKeyDown4"));
             @__ctrl.Add(NewDateTimeColumn("eta_date", "ETA", 3));
             @__ctrl.Add(NewDateTimeColumn("etd_date", "ETD", 4));
             @__ctrl.Add(this.__BuildControl__control55());
-            @__ctrl.Add(NewKeyDownTextColumn("port_type", "Port Type", 6, 60D, "ProcessKeyDown"));
-            @__ctrl.Add(NewKeyDownTextColumn("berth_no", "Berth No", 7, 60D, "ProcessKeyDown"));
-            @__ctrl.Add(NewKeyDownTextColumn("auth_no", "Auth No", 8, 80D, "ProcessKeyDown"));
-            @__ctrl.Add(NewKeyDownTextColumn("booking_ref", "Booking Ref", 9, 100D, "ProcessKeyDown"));
-            @__ctrl.Add(NewKeyDownTextColumn("remarks", "Remarks", 10, 150D, "ProcessKeyDown"));
+            @__ctrl.Add(NewKeyDownTextColumn("port_type", "Port Type", 6, 60D, "ProcessKeyDown4"));
+            @__ctrl.Add(NewKeyDownTextColumn("berth_no", "Berth No", 7, 60D, "ProcessKeyDown4"));
+            @__ctrl.Add(NewKeyDownTextColumn("auth_no", "Auth No", 8, 80D, "ProcessKeyDown4"));
+            @__ctrl.Add(NewKeyDownTextColumn("booking_ref", "Booking Ref", 9, 100D, "ProcessKeyDown4"));
+            @__ctrl.Add(NewKeyDownTextColumn("remarks", "Remarks", 10, 150D, "ProcessKeyDown4"));
         }
         
         /// <summary>

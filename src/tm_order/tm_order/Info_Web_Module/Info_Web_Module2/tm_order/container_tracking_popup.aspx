@@ -99,7 +99,7 @@
             if (e == 27) { gv_container_tracking_popup.CancelEdit(); }
         }
 
-        function ProcessKeyDown(e) {
+        function ProcessKeyDown4(e) {
             if (e == 13) { gv_container_tracking_popup_master.UpdateEdit(); }
             if (e == 27) { gv_container_tracking_popup_master.CancelEdit(); }
         }
