@@ -36,17 +36,20 @@ namespace Tests
         public void J4_EnterInTheVesselEditRowSavesItAndEscCancels()
         {
             using var b = new Browser();
-            const string Row = "#gv_container_tracking_popup_master tr[data-visible-index='0']";
-            new OpenQA.Selenium.Interactions.Actions(b.Driver).DoubleClick(b.Find(Row)).Perform();
-            IWebElement voyage = b.Wait(() => b.Find("#gv_container_tracking_popup_master tr.edit-row input[name$='$v2']"));
+            const string Row = "#gv_container_tracking_popup_master tr[data-visible-index='0']", EditRow = "#gv_container_tracking_popup_master tr.edit-row";
+            IWebElement EditVoyage()
+            {
+                new OpenQA.Selenium.Interactions.Actions(b.Driver).DoubleClick(b.Find(Row)).Perform();
+                return b.Wait(() => b.Find(EditRow + " input[name$='$v2']"));
+            }
+            IWebElement voyage = EditVoyage();
             voyage.Clear();
             voyage.SendKeys("V777W" + Keys.Enter);
             b.Wait(() => b.Find(Row).Text.Contains("V777W"));
             Assert.Equal("V777W", PageClient.Scalar("SELECT voyage_no FROM tm_order_vessel WHERE id = 1"));
 
-            new OpenQA.Selenium.Interactions.Actions(b.Driver).DoubleClick(b.Find(Row)).Perform();
-            b.Wait(() => b.Find("#gv_container_tracking_popup_master tr.edit-row input[name$='$v2']")).SendKeys("X" + Keys.Escape);
-            b.Wait(() => b.Driver.FindElements(By.CssSelector("#gv_container_tracking_popup_master tr.edit-row")).Count == 0);
+            EditVoyage().SendKeys("X" + Keys.Escape);
+            b.Wait(() => b.Driver.FindElements(By.CssSelector(EditRow)).Count == 0);
             Assert.Equal("V777W", PageClient.Scalar("SELECT voyage_no FROM tm_order_vessel WHERE id = 1"));
             Assert.Empty(b.Errors());
         }
