@@ -62,7 +62,7 @@ CREATE TABLE bl_bill_d (id INT AUTO_INCREMENT PRIMARY KEY, bill_id INT NOT NULL,
   to_date DATETIME, tax_code VARCHAR(10), charge_unit VARCHAR(10), currency_code VARCHAR(3), surcharge_code VARCHAR(10),
   exchange_rate DECIMAL(18,6), orig_net_amount DECIMAL(18,2), surcharge_amount DECIMAL(18,2), tax_amount DECIMAL(18,2),
   net_amount DECIMAL(18,2), tot_amount DECIMAL(18,2), entry_mode CHAR(1) NOT NULL DEFAULT 'M',
-  chk_all TINYINT(1) NOT NULL DEFAULT 0, status_code VARCHAR(10), charge_by VARCHAR(30), contract_d_id INT,
+  chk_all TINYINT(1) DEFAULT 0, status_code VARCHAR(10), charge_by VARCHAR(30), contract_d_id INT,
   created_by VARCHAR(30), created_date DATETIME, updated_by VARCHAR(30), updated_date DATETIME, UNIQUE KEY (bill_id, line_no));
 CREATE TABLE bl_invoice (invoice_no VARCHAR(30) PRIMARY KEY, bill_id INT NOT NULL, invoice_date DATETIME,
   generated_by VARCHAR(30), generated_date DATETIME, last_printed_by VARCHAR(30), last_printed_date DATETIME);

@@ -77,6 +77,7 @@ namespace Tests
             var page = Page();
             Assert.Equal("True", PageClient.Props(page.Callback(G, "UPDATEEDIT", Line()))["cp_success"]);
             Assert.Equal(new object[] { "ACME", "CT-ACME-2025", "MYR", 1785m }, new[] { Bill("bill_to"), Bill("contract_no"), Bill("currency_code"), Bill("net_amount") });
+            PageClient.Scalar("UPDATE bl_bill_d SET chk_all = NULL WHERE container_d_id = @c", ("@c", cid));
             page = Page();
             page.TakeInputs(page.Callback(G, "STARTEDIT|0"));
             page.Fields[G + "$v6"] = "3";

@@ -245,9 +245,9 @@ namespace ASP {
             // A minimum filter length of 0 lets a request run even when the typed text is empty,
             // so the first page of premises appears at once.
             __ctrl.FilterMinLength = 0;
-            // The combo's own client-side incremental filtering is turned off; the filter request
-            // handler on the server does the filtering instead.
-            __ctrl.IncrementalFilteringMode = DevExpress.Web.ASPxEditors.IncrementalFilteringMode.None;
+            // Typed text is sent to the filter request handler on the server, which lists the
+            // premises whose code contains it.
+            __ctrl.IncrementalFilteringMode = DevExpress.Web.ASPxEditors.IncrementalFilteringMode.Contains;
             this.__BuildControl__control194(__ctrl.Columns);
             this.__BuildControl__control200(((DevExpress.Web.ASPxEditors.EditProperties)(__ctrl)).ValidationSettings);
             this.__BuildControl__control202(((DevExpress.Web.ASPxEditors.EditPropertiesBase)(__ctrl)).Style);

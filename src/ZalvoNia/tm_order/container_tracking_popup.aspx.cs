@@ -2301,8 +2301,8 @@ namespace ZalvoNia.tm_order
             }
         }
         /// <summary>
-        /// Restores the saved "all charges" choice for existing lines. Convert.ToBoolean turns
-        /// DBNull or null into false.
+        /// Restores the saved "all charges" choice for existing lines. A DBNull or null flag gives
+        /// false.
         /// </summary>
         protected void chk_all_Init(object sender, EventArgs e)
         {
@@ -2310,7 +2310,7 @@ namespace ZalvoNia.tm_order
             DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer container = (DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)chk_all.NamingContainer;
             if (!container.Grid.IsNewRowEditing)
             {
-                chk_all.Checked = Convert.ToBoolean(DataBinder.Eval(container.DataItem, "chk_all"));
+                chk_all.Checked = DataBinder.Eval(container.DataItem, "chk_all") != System.DBNull.Value && Convert.ToBoolean(DataBinder.Eval(container.DataItem, "chk_all"));
             }
         }
 
