@@ -1,376 +1,423 @@
-using System;
-using System.Drawing;
-using System.Web.Compilation;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using DevExpress.Utils;
-using DevExpress.Web.ASPxClasses;
-using DevExpress.Web.ASPxEditors;
-using DevExpress.Web.ASPxGridView;
-
-namespace ASP
-{
-    public partial class tm_order_container_tracking_popup_aspx : ZalvoNia.tm_order.container_tracking_popup
-    {
-        private const string ConnectionName = "solbetoConnection";
-        private const string TimeFormat = "HH:mm";
-        private const string MarkupIndent = "                            ";
-        private static readonly Color ReadOnlyBackColor = Color.FromArgb(217, 230, 241);
-
+namespace ASP {
+    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
+    public partial class tm_order_container_tracking_popup_aspx : ZalvoNia.tm_order.container_tracking_popup, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
+#line hidden
+        private static bool @__initialized;
+    
+        private static object __fileDependencies;
+    
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public tm_order_container_tracking_popup_aspx() {
+            string[] dependencies;
+            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/tm_order/container_tracking_popup.aspx";
+            if ((global::ASP.tm_order_container_tracking_popup_aspx.@__initialized == false)) {
+                dependencies = new string[1];
+                dependencies[0] = "~/tm_order/container_tracking_popup.aspx";
+                global::ASP.tm_order_container_tracking_popup_aspx.__fileDependencies = this.GetWrappedFileDependencies(dependencies);
+                global::ASP.tm_order_container_tracking_popup_aspx.@__initialized = true;
+            }
+        }
+    
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private DevExpress.Web.ASPxPopupControl.ASPxPopupControl __BuildControlASPxPopupControl2() {
+            DevExpress.Web.ASPxPopupControl.ASPxPopupControl @__ctrl;
+            @__ctrl = new DevExpress.Web.ASPxPopupControl.ASPxPopupControl();
+            this.ASPxPopupControl2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetThemeInternal();
+            @__ctrl.ID = "ASPxPopupControl2";
+            // Client script finds this popup by the name "msg_popup", so renaming it breaks every
+            // script call that shows or hides the message box.
+            @__ctrl.ClientInstanceName = "msg_popup";
+            @__ctrl.ShowLoadingPanel = true;
+            @__ctrl.Theme = "Aqua";
+            @__ctrl.ShowMaximizeButton = true;
+            // A javascript:void(0) content URL leaves the popup's frame empty, so the message
+            // content comes from the content collection built below.
+            @__ctrl.ContentUrl = "javascript:void(0);";
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(200, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(350, System.Web.UI.WebControls.UnitType.Pixel);
+            // The popup closes only through its close button; clicking outside it does not dismiss
+            // the message.
+            @__ctrl.CloseAction = DevExpress.Web.ASPxClasses.CloseAction.CloseButton;
+            // Both alignments use WindowCenter, so the message stays centred in the browser window
+            // rather than next to any control.
+            @__ctrl.PopupHorizontalAlign = DevExpress.Web.ASPxClasses.PopupHorizontalAlign.WindowCenter;
+            @__ctrl.PopupVerticalAlign = DevExpress.Web.ASPxClasses.PopupVerticalAlign.WindowCenter;
+            // MaxHeight equals Height (200 px), which keeps a long message from stretching the
+            // popup taller than its set size.
+            @__ctrl.MaxHeight = new System.Web.UI.WebControls.Unit(200, System.Web.UI.WebControls.UnitType.Pixel);
+            // The inner content has to be in place before the client events are attached, so that
+            // handlers see the finished popup.
+            this.__BuildControl__control868(@__ctrl.ContentCollection);
+            this.__BuildControl__control870(@__ctrl.ClientSideEvents);
+            // Slot 1 is left null; only slots 0, 2, 3 and 4 are filled before the trace data is
+            // handed over.
+            object[] __PageInspectorLineNumbers = new object[5];
+            __PageInspectorLineNumbers[0] = @__ctrl;
+            __PageInspectorLineNumbers[2] = 217444;
+            __PageInspectorLineNumbers[3] = 678;
+            __PageInspectorLineNumbers[4] = false;
+            __PageInspector_SetTraceData(__PageInspectorLineNumbers);
+            return @__ctrl;
+        }
         /// <summary>
-        /// The connection string is read by name from the application's configuration, so the entry
-        /// named solbetoConnection must exist there.
+        /// The trace method is looked up once per type through the static initializer and then
+        /// shared by every build method.
         /// </summary>
-        private static string GetConnectionString()
-        {
-            return ConnectionStringsExpressionBuilder.GetConnectionString(ConnectionName);
-        }
-
+        private static System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod = __PageInspector_LoadHelper("SetTraceData");
+    
         /// <summary>
-        /// All read-only editors share one background colour, so they stand apart from the editable
-        /// ones.
+        /// Null unless Page Inspector's runtime is loaded, so the trace calls then do nothing.
         /// </summary>
-        private static void ApplyReadOnlyStyle(EditStyleBase style)
-        {
-            style.BackColor = ReadOnlyBackColor;
+        private static System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
+            System.Type helperClass = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Runtime, Version=11.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false);
+            if ((helperClass != null)) {
+                return helperClass.GetMethod(helperName, new System.Type[] { typeof(object[]) });
+            }
+            return null;
         }
-
-        private static void ApplyTimeFormat(DateEditTimeEditProperties timeEdit)
-        {
-            timeEdit.EditFormat = EditFormat.DateTime;
-            // Editing and display both use 24-hour hours and minutes, for example 14:05. Seconds
-            // can't be entered or seen.
-            timeEdit.EditFormatString = TimeFormat;
-            timeEdit.DisplayFormatString = TimeFormat;
+    
+        private void __PageInspector_SetTraceData(object[] parameters) {
+            if ((__PageInspector_SetTraceDataMethod != null)) {
+                __PageInspector_SetTraceDataMethod.Invoke(null, parameters);
+            }
         }
-
-        private GridViewDataDateColumn BuildStartDateColumn()
-        {
-            GridViewDataDateColumn column = new GridViewDataDateColumn();
-            column.FieldName = "start_date";
-            column.Width = Unit.Pixel(100);
-            // VisibleIndex sets the left-to-right order. Start and end dates sit at 5 and 6,
-            // remarks at 12, and the audit and delete columns at 45 to 49, so they stay at the far
-            // right.
-            column.VisibleIndex = 5;
-            column.ReadOnly = false;
-            column.Caption = "Start Date";
-            // The start date's time section is configured through __BuildControl__control337,
-            // while the end date below uses ApplyTimeFormat. Keep both in mind when changing the
-            // time display.
-            __BuildControl__control337(column.PropertiesDateEdit.TimeSectionProperties);
-            return column;
+    
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control871() {
+            System.Web.UI.LiteralControl @__ctrl;
+            // This literal holds only the line break and indentation that follow the message
+            // popup, which keeps the markup layout intact.
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n    ");
+            object[] __PageInspectorLineNumbers = new object[5];
+            __PageInspectorLineNumbers[0] = @__ctrl;
+            __PageInspectorLineNumbers[2] = 218122;
+            __PageInspectorLineNumbers[3] = 6;
+            __PageInspectorLineNumbers[4] = true;
+            __PageInspector_SetTraceData(__PageInspectorLineNumbers);
+            return @__ctrl;
         }
-
-        private GridViewDataDateColumn BuildEndDateColumn()
-        {
-            GridViewDataDateColumn column = new GridViewDataDateColumn();
-            column.FieldName = "end_date";
-            column.Width = Unit.Pixel(100);
-            column.VisibleIndex = 6;
-            column.ReadOnly = false;
-            column.Caption = "End Date";
-            column.PropertiesDateEdit.TimeSectionProperties.Visible = true;
-            ApplyTimeFormat(column.PropertiesDateEdit.TimeSectionProperties.TimeEditProperties);
-            return column;
+    
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.ID = "form1";
+            // A fixed 1100 by 1000 pixel form keeps the tabs and field rows in place whatever the
+            // size of the popup window.
+            @__ctrl.Attributes["style"] = "width: 1100px; height: 1000px";
+            // Controls are added in markup order, and the rendered page follows that order. Every
+            // literal between two controls carries the HTML around it, so moving or dropping one
+            // shifts the layout.
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control7();
+            @__ctrl.Controls.Add(__ctrl1);
+            DevExpress.Web.ASPxEditors.ASPxLabel __ctrl2;
+            __ctrl2 = this.__BuildControllbl_owner_code();
+            @__ctrl.Controls.Add(__ctrl2);
+            System.Web.UI.LiteralControl __ctrl3;
+            __ctrl3 = this.__BuildControl__control8();
+            @__ctrl.Controls.Add(__ctrl3);
+            DevExpress.Web.ASPxEditors.ASPxTextBox __ctrl4;
+            __ctrl4 = this.__BuildControltxt_owner_code();
+            @__ctrl.Controls.Add(__ctrl4);
+            System.Web.UI.LiteralControl __ctrl5;
+            __ctrl5 = this.__BuildControl__control9();
+            @__ctrl.Controls.Add(__ctrl5);
+            DevExpress.Web.ASPxEditors.ASPxLabel __ctrl6;
+            __ctrl6 = this.__BuildControllbl_container_no();
+            @__ctrl.Controls.Add(__ctrl6);
+            System.Web.UI.LiteralControl __ctrl7;
+            __ctrl7 = this.__BuildControl__control10();
+            @__ctrl.Controls.Add(__ctrl7);
+            System.Web.UI.LiteralControl __ctrl8;
+            __ctrl8 = this.__BuildControl__control11();
+            @__ctrl.Controls.Add(__ctrl8);
+            DevExpress.Web.ASPxEditors.ASPxComboBox __ctrl9;
+            __ctrl9 = this.__BuildControlcbo_container_no();
+            @__ctrl.Controls.Add(__ctrl9);
+            System.Web.UI.LiteralControl __ctrl10;
+            __ctrl10 = this.__BuildControl__control16();
+            @__ctrl.Controls.Add(__ctrl10);
+            DevExpress.Web.ASPxEditors.ASPxTextBox __ctrl11;
+            __ctrl11 = this.__BuildControltxt_container_size_type();
+            @__ctrl.Controls.Add(__ctrl11);
+            System.Web.UI.LiteralControl __ctrl12;
+            __ctrl12 = this.__BuildControl__control17();
+            @__ctrl.Controls.Add(__ctrl12);
+            DevExpress.Web.ASPxEditors.ASPxLabel __ctrl13;
+            __ctrl13 = this.__BuildControllbl_remarks();
+            @__ctrl.Controls.Add(__ctrl13);
+            System.Web.UI.LiteralControl __ctrl14;
+            __ctrl14 = this.__BuildControl__control18();
+            @__ctrl.Controls.Add(__ctrl14);
+            DevExpress.Web.ASPxEditors.ASPxMemo __ctrl15;
+            __ctrl15 = this.__BuildControlmemo_remarks();
+            @__ctrl.Controls.Add(__ctrl15);
+            System.Web.UI.LiteralControl __ctrl16;
+            __ctrl16 = this.__BuildControl__control19();
+            @__ctrl.Controls.Add(__ctrl16);
+            DevExpress.Web.ASPxEditors.ASPxLabel __ctrl17;
+            __ctrl17 = this.__BuildControllbl_consignee();
+            @__ctrl.Controls.Add(__ctrl17);
+            System.Web.UI.LiteralControl __ctrl18;
+            __ctrl18 = this.__BuildControl__control20();
+            @__ctrl.Controls.Add(__ctrl18);
+            DevExpress.Web.ASPxEditors.ASPxTextBox __ctrl19;
+            __ctrl19 = this.__BuildControltxt_consignee();
+            @__ctrl.Controls.Add(__ctrl19);
+            System.Web.UI.LiteralControl __ctrl20;
+            __ctrl20 = this.__BuildControl__control21();
+            @__ctrl.Controls.Add(__ctrl20);
+            DevExpress.Web.ASPxEditors.ASPxLabel __ctrl21;
+            __ctrl21 = this.__BuildControllbl_seal_no();
+            @__ctrl.Controls.Add(__ctrl21);
+            System.Web.UI.LiteralControl __ctrl22;
+            __ctrl22 = this.__BuildControl__control22();
+            @__ctrl.Controls.Add(__ctrl22);
+            DevExpress.Web.ASPxEditors.ASPxTextBox __ctrl23;
+            __ctrl23 = this.__BuildControltxt_seal_no();
+            @__ctrl.Controls.Add(__ctrl23);
+            System.Web.UI.LiteralControl __ctrl24;
+            __ctrl24 = this.__BuildControl__control23();
+            @__ctrl.Controls.Add(__ctrl24);
+            DevExpress.Web.ASPxEditors.ASPxLabel __ctrl25;
+            __ctrl25 = this.__BuildControllbl_consignment_no();
+            @__ctrl.Controls.Add(__ctrl25);
+            System.Web.UI.LiteralControl __ctrl26;
+            __ctrl26 = this.__BuildControl__control24();
+            @__ctrl.Controls.Add(__ctrl26);
+            DevExpress.Web.ASPxEditors.ASPxTextBox __ctrl27;
+            __ctrl27 = this.__BuildControltxt_consignment_no();
+            @__ctrl.Controls.Add(__ctrl27);
+            System.Web.UI.LiteralControl __ctrl28;
+            __ctrl28 = this.__BuildControl__control25();
+            @__ctrl.Controls.Add(__ctrl28);
+            DevExpress.Web.ASPxEditors.ASPxLabel __ctrl29;
+            __ctrl29 = this.__BuildControllbl_trailer_no();
+            @__ctrl.Controls.Add(__ctrl29);
+            System.Web.UI.LiteralControl __ctrl30;
+            __ctrl30 = this.__BuildControl__control26();
+            @__ctrl.Controls.Add(__ctrl30);
+            DevExpress.Web.ASPxEditors.ASPxComboBox __ctrl31;
+            __ctrl31 = this.__BuildControlcbo_trailer_no();
+            @__ctrl.Controls.Add(__ctrl31);
+            System.Web.UI.LiteralControl __ctrl32;
+            __ctrl32 = this.__BuildControl__control34();
+            @__ctrl.Controls.Add(__ctrl32);
+            DevExpress.Web.ASPxEditors.ASPxLabel __ctrl33;
+            __ctrl33 = this.__BuildControllbl_last_return_date();
+            @__ctrl.Controls.Add(__ctrl33);
+            System.Web.UI.LiteralControl __ctrl34;
+            __ctrl34 = this.__BuildControl__control35();
+            @__ctrl.Controls.Add(__ctrl34);
+            DevExpress.Web.ASPxEditors.ASPxDateEdit __ctrl35;
+            __ctrl35 = this.__BuildControldtp_last_return_date();
+            @__ctrl.Controls.Add(__ctrl35);
+            System.Web.UI.LiteralControl __ctrl36;
+            __ctrl36 = this.__BuildControl__control36();
+            @__ctrl.Controls.Add(__ctrl36);
+            DevExpress.Web.ASPxEditors.ASPxLabel __ctrl37;
+            __ctrl37 = this.__BuildControllbl_tare_weight();
+            @__ctrl.Controls.Add(__ctrl37);
+            System.Web.UI.LiteralControl __ctrl38;
+            __ctrl38 = this.__BuildControl__control37();
+            @__ctrl.Controls.Add(__ctrl38);
+            DevExpress.Web.ASPxEditors.ASPxTextBox __ctrl39;
+            __ctrl39 = this.__BuildControltxt_tare_weight();
+            @__ctrl.Controls.Add(__ctrl39);
+            System.Web.UI.LiteralControl __ctrl40;
+            __ctrl40 = this.__BuildControl__control38();
+            @__ctrl.Controls.Add(__ctrl40);
+            DevExpress.Web.ASPxEditors.ASPxLabel __ctrl41;
+            __ctrl41 = this.__BuildControllbl_subcon_remarks();
+            @__ctrl.Controls.Add(__ctrl41);
+            System.Web.UI.LiteralControl __ctrl42;
+            __ctrl42 = this.__BuildControl__control39();
+            @__ctrl.Controls.Add(__ctrl42);
+            DevExpress.Web.ASPxEditors.ASPxTextBox __ctrl43;
+            __ctrl43 = this.__BuildControltxt_subcon_remarks();
+            @__ctrl.Controls.Add(__ctrl43);
+            System.Web.UI.LiteralControl __ctrl44;
+            __ctrl44 = this.__BuildControl__control40();
+            @__ctrl.Controls.Add(__ctrl44);
+            DevExpress.Web.ASPxEditors.ASPxButton __ctrl45;
+            __ctrl45 = this.__BuildControlbtn_save();
+            // The save button sits above the tab page control; saving goes through the
+            // cb_container_tracking_p callback added further down, not a full postback.
+            @__ctrl.Controls.Add(__ctrl45);
+            System.Web.UI.LiteralControl __ctrl46;
+            __ctrl46 = this.__BuildControl__control42();
+            @__ctrl.Controls.Add(__ctrl46);
+            DevExpress.Web.ASPxTabControl.ASPxPageControl __ctrl47;
+            __ctrl47 = this.__BuildControlPageControl();
+            @__ctrl.Controls.Add(__ctrl47);
+            System.Web.UI.LiteralControl __ctrl48;
+            __ctrl48 = this.__BuildControl__control793();
+            @__ctrl.Controls.Add(__ctrl48);
+            // The data source is added after the page control but still inside the form, so it
+            // exists in the tree before any data binding on load.
+            System.Web.UI.WebControls.SqlDataSource __ctrl49;
+            __ctrl49 = this.__BuildControlSqlDataSource1();
+            @__ctrl.Controls.Add(__ctrl49);
+            System.Web.UI.LiteralControl __ctrl50;
+            __ctrl50 = this.__BuildControl__control794();
+            @__ctrl.Controls.Add(__ctrl50);
+            DevExpress.Web.ASPxCallback.ASPxCallback __ctrl51;
+            __ctrl51 = this.__BuildControlcb_container_tracking_p();
+            @__ctrl.Controls.Add(__ctrl51);
+            System.Web.UI.LiteralControl __ctrl52;
+            __ctrl52 = this.__BuildControl__control796();
+            @__ctrl.Controls.Add(__ctrl52);
+            DevExpress.Web.ASPxMenu.ASPxPopupMenu __ctrl53;
+            __ctrl53 = this.__BuildControlpopup_menu();
+            @__ctrl.Controls.Add(__ctrl53);
+            System.Web.UI.LiteralControl __ctrl54;
+            __ctrl54 = this.__BuildControl__control810();
+            @__ctrl.Controls.Add(__ctrl54);
+            DevExpress.Web.ASPxMenu.ASPxPopupMenu __ctrl55;
+            __ctrl55 = this.__BuildControlpopup_menu_activity();
+            @__ctrl.Controls.Add(__ctrl55);
+            System.Web.UI.LiteralControl __ctrl56;
+            __ctrl56 = this.__BuildControl__control815();
+            @__ctrl.Controls.Add(__ctrl56);
+            // The hidden field holds client-side values that travel with the callback; it must
+            // stay inside the form to be posted back.
+            DevExpress.Web.ASPxHiddenField.ASPxHiddenField __ctrl57;
+            __ctrl57 = this.__BuildControlhf_container_tracking_p();
+            @__ctrl.Controls.Add(__ctrl57);
+            System.Web.UI.LiteralControl __ctrl58;
+            __ctrl58 = this.__BuildControl__control816();
+            @__ctrl.Controls.Add(__ctrl58);
+            DevExpress.Web.ASPxPopupControl.ASPxPopupControl __ctrl59;
+            __ctrl59 = this.__BuildControlpopup_command();
+            @__ctrl.Controls.Add(__ctrl59);
+            System.Web.UI.LiteralControl __ctrl60;
+            __ctrl60 = this.__BuildControl__control835();
+            @__ctrl.Controls.Add(__ctrl60);
+            DevExpress.Web.ASPxPopupControl.ASPxPopupControl __ctrl61;
+            __ctrl61 = this.__BuildControlpopup_command2();
+            @__ctrl.Controls.Add(__ctrl61);
+            System.Web.UI.LiteralControl __ctrl62;
+            __ctrl62 = this.__BuildControl__control847();
+            @__ctrl.Controls.Add(__ctrl62);
+            // The tax and surcharge data sources back the lookup popups and must come after them
+            // in the tree only for rendering; they produce no visible markup.
+            System.Web.UI.WebControls.SqlDataSource __ctrl63;
+            __ctrl63 = this.__BuildControlsql_tax_code();
+            @__ctrl.Controls.Add(__ctrl63);
+            System.Web.UI.LiteralControl __ctrl64;
+            __ctrl64 = this.__BuildControl__control857();
+            @__ctrl.Controls.Add(__ctrl64);
+            System.Web.UI.WebControls.SqlDataSource __ctrl65;
+            __ctrl65 = this.__BuildControlsql_surcharge_code();
+            @__ctrl.Controls.Add(__ctrl65);
+            System.Web.UI.LiteralControl __ctrl66;
+            __ctrl66 = this.__BuildControl__control867();
+            @__ctrl.Controls.Add(__ctrl66);
+            // The message popup is added last among the interactive controls, so it renders after
+            // everything else and draws on top of the form.
+            DevExpress.Web.ASPxPopupControl.ASPxPopupControl __ctrl67;
+            __ctrl67 = this.__BuildControlASPxPopupControl2();
+            @__ctrl.Controls.Add(__ctrl67);
+            System.Web.UI.LiteralControl __ctrl68;
+            __ctrl68 = this.__BuildControl__control871();
+            @__ctrl.Controls.Add(__ctrl68);
+            object[] __PageInspectorLineNumbers = new object[5];
+            __PageInspectorLineNumbers[0] = @__ctrl;
+            __PageInspectorLineNumbers[2] = 44046;
+            __PageInspectorLineNumbers[3] = 174089;
+            __PageInspectorLineNumbers[4] = false;
+            __PageInspector_SetTraceData(__PageInspectorLineNumbers);
+            return @__ctrl;
         }
-
-        private GridViewDataTextColumn BuildRemarksColumn()
-        {
-            GridViewDataTextColumn column = new GridViewDataTextColumn();
-            column.FieldName = "remarks";
-            column.Width = Unit.Pixel(200);
-            column.ShowInCustomizationForm = true;
-            column.VisibleIndex = 12;
-            // Each key press in the remarks editor passes its key code to the client function
-            // ProcessKeyDown3, which must exist on the page or the handler throws in the browser.
-            column.PropertiesTextEdit.ClientSideEvents.KeyDown = "function(s, e) {ProcessKeyDown3(e.htmlEvent.keyCode); }";
-            return column;
+    
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control872() {
+            System.Web.UI.LiteralControl @__ctrl;
+            // This literal closes the body and html elements, so it must stay the last control
+            // added to the page.
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n");
+            object[] __PageInspectorLineNumbers = new object[5];
+            __PageInspectorLineNumbers[0] = @__ctrl;
+            __PageInspectorLineNumbers[2] = 218135;
+            __PageInspectorLineNumbers[3] = 20;
+            __PageInspectorLineNumbers[4] = true;
+            __PageInspector_SetTraceData(__PageInspectorLineNumbers);
+            return @__ctrl;
         }
-
-        private GridViewDataTextColumn BuildAuditTextColumn(string fieldName, string caption, int visibleIndex)
-        {
-            GridViewDataTextColumn column = new GridViewDataTextColumn();
-            column.FieldName = fieldName;
-            column.ReadOnly = true;
-            column.VisibleIndex = visibleIndex;
-            column.Caption = caption;
-            column.Width = Unit.Pixel(75);
-            ApplyReadOnlyStyle(column.PropertiesTextEdit.Style);
-            return column;
+    
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(tm_order_container_tracking_popup_aspx __ctrl) {
+            // Culture is set before any control is built, so dates such as the last return date
+            // and numbers such as tare weight are parsed and shown in the request's culture.
+            this.InitializeCulture();
+            System.Web.UI.LiteralControl __ctrl1;
+            // Top-level order is the opening markup, head, markup before the form, form, then the
+            // closing tags; changing it yields invalid HTML.
+            __ctrl1 = this.__BuildControl__control2();
+            __ctrl.Controls.Add(__ctrl1);
+            System.Web.UI.HtmlControls.HtmlHead __ctrl2;
+            __ctrl2 = this.__BuildControl__control3();
+            __ctrl.Controls.Add(__ctrl2);
+            System.Web.UI.LiteralControl __ctrl3;
+            __ctrl3 = this.__BuildControl__control6();
+            __ctrl.Controls.Add(__ctrl3);
+            System.Web.UI.HtmlControls.HtmlForm __ctrl4;
+            __ctrl4 = this.__BuildControlform1();
+            __ctrl.Controls.Add(__ctrl4);
+            System.Web.UI.LiteralControl __ctrl5;
+            __ctrl5 = this.__BuildControl__control872();
+            __ctrl.Controls.Add(__ctrl5);
         }
-
-        private GridViewDataDateColumn BuildAuditDateColumn(string fieldName, string caption, int visibleIndex)
-        {
-            GridViewDataDateColumn column = new GridViewDataDateColumn();
-            column.FieldName = fieldName;
-            column.VisibleIndex = visibleIndex;
-            column.Caption = caption;
-            column.Width = Unit.Pixel(120);
-            column.ReadOnly = true;
-            // The calendar drop-down is switched off, so a read-only audit date can't be picked.
-            column.PropertiesDateEdit.DropDownButton.Enabled = false;
-            // In inline edit mode the read-only audit dates keep their display format instead of
-            // switching to the edit format.
-            column.PropertiesDateEdit.DisplayFormatInEditMode = true;
-            ApplyReadOnlyStyle(column.PropertiesDateEdit.Style);
-            return column;
+    
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            // The base initialisation runs first so that the page's own setup exists before the
+            // control tree is attached to it.
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
+            // File dependencies are registered after the tree is built, so a change to any listed
+            // file invalidates the cached page type.
+            this.AddWrappedFileDependencies(__fileDependencies);
+            // Request validation is switched on here, before any posted value is read; input with
+            // markup is rejected when a form value is first accessed.
+            this.Request.ValidateInput();
         }
-
-        private GridViewDataTextColumn BuildCreatedByColumn()
-        {
-            // Only this audit column sets Visible explicitly; the others keep the column default.
-            GridViewDataTextColumn column = BuildAuditTextColumn("created_by", "Create By", 45);
-            column.Visible = true;
-            return column;
+    
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override int GetTypeHashCode() {
+            return 286596960;
         }
-
-        private GridViewDataDateColumn BuildCreatedDateColumn()
-        {
-            return BuildAuditDateColumn("created_date", "Create Date", 46);
+    
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override void ProcessRequest(System.Web.HttpContext context) {
+            base.ProcessRequest(context);
         }
+    }
+}
 
-        private GridViewDataTextColumn BuildUpdatedByColumn()
-        {
-            return BuildAuditTextColumn("updated_by", "Update By", 47);
-        }
-
-        private GridViewDataDateColumn BuildUpdatedDateColumn()
-        {
-            return BuildAuditDateColumn("updated_date", "Updated Date", 48);
-        }
-
-        private GridViewCommandColumn BuildDeleteColumn()
-        {
-            GridViewCommandColumn column = new GridViewCommandColumn();
-            column.VisibleIndex = 49;
-            column.ButtonType = System.Web.UI.WebControls.ButtonType.Image;
-            column.Width = Unit.Pixel(30);
-            column.DeleteButton.Visible = true;
-            column.DeleteButton.Text = "Delete";
-            column.DeleteButton.Image.Url = "../images/img_delete.png";
-            return column;
-        }
-
-        private void AddActivityColumns(GridViewColumnCollection columns)
-        {
-            columns.Add(__BuildControl__control309());
-            columns.Add(__BuildControl__control316());
-            columns.Add(__BuildControl__control323());
-            columns.Add(__BuildControl__control324());
-            columns.Add(__BuildControl__control331());
-            columns.Add(__BuildControl__control334());
-            columns.Add(BuildStartDateColumn());
-            columns.Add(BuildEndDateColumn());
-            columns.Add(BuildRemarksColumn());
-            columns.Add(BuildCreatedByColumn());
-            columns.Add(BuildCreatedDateColumn());
-            columns.Add(BuildUpdatedByColumn());
-            columns.Add(BuildUpdatedDateColumn());
-            columns.Add(BuildDeleteColumn());
-        }
-
-        private ASPxGridView BuildActivityGrid()
-        {
-            ASPxGridView grid = new ASPxGridView();
-            // The page field is set before any configuration so that the event handlers wired
-            // below, and any other page code, work on this same instance.
-            gv_tm_container_d_activity = grid;
-            // The skin is applied before the explicit settings below, so that those settings win
-            // over any values the skin supplies.
-            grid.ApplyStyleSheetSkin(this);
-            grid.ID = "gv_tm_container_d_activity";
-            grid.AutoGenerateColumns = false;
-            // This must match the ID of the data source control on the page, or the grid gets no
-            // data.
-            grid.DataSourceID = "sql_tm_container_d_activity";
-            grid.EnableCallBacks = true;
-            // Rows are keyed by the pair of container_d_id and activity, so two rows with the same
-            // activity for one container share a key and the grid cannot tell them apart on edit
-            // or delete.
-            grid.KeyFieldName = "container_d_id;activity";
-            grid.Width = Unit.Percentage(100);
-            grid.Theme = "Aqua";
-            // Client script finds the grid by this name, so renaming it breaks client-side calls.
-            grid.ClientInstanceName = "gv_tm_container_d_activity";
-            // The client-side events are set up before the columns are added.
-            __BuildControl__control307(grid.ClientSideEvents);
-            AddActivityColumns(grid.Columns);
-
-            grid.SettingsBehavior.ColumnResizeMode = ColumnResizeMode.Control;
-            grid.SettingsBehavior.AllowSelectByRowClick = true;
-            // Deleting asks for confirmation with the text set below before the row is removed.
-            grid.SettingsBehavior.ConfirmDelete = true;
-            grid.SettingsEditing.Mode = GridViewEditingMode.Inline;
-            grid.Settings.HorizontalScrollBarMode = ScrollBarMode.Visible;
-            grid.SettingsText.ConfirmDelete = "Are you sure you want to delete?";
-            grid.Styles.CommandColumn.Spacing = Unit.Pixel(3);
-            grid.Styles.CommandColumn.Wrap = DefaultBoolean.False;
-
-            grid.RowValidating += gv_tm_container_d_activity_RowValidating;
-            grid.CellEditorInitialize += gv_tm_container_d_activity_CellEditorInitialize;
-            grid.CustomCallback += gv_tm_container_d_activity_CustomCallback;
-            return grid;
-        }
-
-        private LiteralControl BuildGridCloseLiteral()
-        {
-            // This closes a div opened in the markup before the grid, so it must be added right
-            // after the grid.
-            return new LiteralControl("\r\n" + MarkupIndent + "</div>\r\n\r\n" + MarkupIndent);
-        }
-
-        private LiteralControl BuildFilterSourceSpacer()
-        {
-            return new LiteralControl("\r\n\r\n" + MarkupIndent);
-        }
-
-        private LiteralControl BuildTimingSourceSpacer()
-        {
-            return new LiteralControl("\r\n\r\n" + MarkupIndent);
-        }
-
-        private LiteralControl BuildPortCodeSourceSpacer()
-        {
-            return new LiteralControl("\r\n\r\n\r\n" + MarkupIndent);
-        }
-
-        private SqlDataSource BuildFilterSource()
-        {
-            SqlDataSource source = new SqlDataSource();
-            Sql_filter = source;
-            source.ID = "Sql_filter";
-            source.ConnectionString = GetConnectionString();
-            return source;
-        }
-
-        private SqlDataSource BuildTimingSource()
-        {
-            SqlDataSource source = new SqlDataSource();
-            sql_timing = source;
-            source.ID = "sql_timing";
-            // With this false, the select still runs when a parameter is null instead of being
-            // cancelled.
-            source.CancelSelectOnNullParameter = false;
-            source.SelectCommand = "tm_select_timing";
-            source.SelectCommandType = SqlDataSourceCommandType.StoredProcedure;
-            source.ConnectionString = GetConnectionString();
-            return source;
-        }
-
+namespace __ASP {
+    
+    
+    /// <summary>
+    /// A static creator for the page, so a page instance can be built by calling one method.
+    /// </summary>
+    internal class FastObjectFactory_app_web_container_tracking_popup_aspx_8d3b43c0 {
+        
         /// <summary>
-        /// The query string field and the parameter name are both container_d_id, so the stored
-        /// procedures must take a parameter of that name.
+        /// The private constructor blocks instances of the factory itself; only its static creator
+        /// is meant to be used.
         /// </summary>
-        private static QueryStringParameter CreateContainerIdParameter(TypeCode type)
-        {
-            QueryStringParameter parameter = new QueryStringParameter();
-            parameter.QueryStringField = "container_d_id";
-            parameter.Name = "container_d_id";
-            parameter.Type = type;
-            return parameter;
+        private FastObjectFactory_app_web_container_tracking_popup_aspx_8d3b43c0() {
         }
-
         /// <summary>
-        /// A plain Parameter has no source of its own; its value must be supplied from code or it
-        /// goes to the command as null.
+        /// Every call returns a new page instance, so no page state is shared between requests.
         /// </summary>
-        private static Parameter CreateParameter(string name, TypeCode type)
-        {
-            Parameter parameter = new Parameter();
-            parameter.Name = name;
-            parameter.Type = type;
-            return parameter;
-        }
-
-        private SqlDataSource BuildPortCodeSource()
-        {
-            SqlDataSource source = new SqlDataSource();
-            sql_port_code = source;
-            source.ID = "sql_port_code";
-            source.SelectCommand = "tm_select_tm_port_ddl_container_tracking_p";
-            source.SelectCommandType = SqlDataSourceCommandType.StoredProcedure;
-            // The container id is read from the query string as a string. If the field is missing,
-            // the parameter is null, and with the default CancelSelectOnNullParameter the select
-            // is cancelled, so the port list comes back empty.
-            source.SelectParameters.Add(CreateContainerIdParameter(TypeCode.String));
-            source.ConnectionString = GetConnectionString();
-            return source;
-        }
-
-        private void AddContainerIdSelectParameter(ParameterCollection parameters)
-        {
-            parameters.Add(CreateContainerIdParameter(TypeCode.String));
-        }
-
-        /// <summary>
-        /// Here the same query string field is typed as Int32, so a value that is not a whole
-        /// number fails to convert when the parameter is evaluated.
-        /// </summary>
-        private QueryStringParameter BuildContainerIdInt32Parameter()
-        {
-            return CreateContainerIdParameter(TypeCode.Int32);
-        }
-
-        private Parameter BuildLegNoParameter()
-        {
-            return CreateParameter("leg_no", TypeCode.Int32);
-        }
-
-        private Parameter BuildFromPremiseCodeParameter()
-        {
-            return CreateParameter("fr_premise_code", TypeCode.String);
-        }
-
-        private Parameter BuildFromPremiseNameParameter()
-        {
-            return CreateParameter("fr_premise_name", TypeCode.String);
-        }
-
-        private Parameter BuildFromAddress1Parameter()
-        {
-            return CreateParameter("fr_address1", TypeCode.String);
-        }
-
-        private Parameter BuildFromAddress2Parameter()
-        {
-            return CreateParameter("fr_address2", TypeCode.String);
-        }
-
-        private Parameter BuildFromAddress3Parameter()
-        {
-            return CreateParameter("fr_address3", TypeCode.String);
-        }
-
-        private Parameter BuildToPremiseCodeParameter()
-        {
-            return CreateParameter("to_premise_code", TypeCode.String);
-        }
-
-        private Parameter BuildToPremiseNameParameter()
-        {
-            return CreateParameter("to_premise_name", TypeCode.String);
-        }
-
-        private Parameter BuildToAddress1Parameter()
-        {
-            return CreateParameter("to_address1", TypeCode.String);
-        }
-
-        private Parameter BuildToAddress2Parameter()
-        {
-            return CreateParameter("to_address2", TypeCode.String);
-        }
-
-        private Parameter BuildToAddress3Parameter()
-        {
-            return CreateParameter("to_address3", TypeCode.String);
-        }
-
-        private Parameter BuildPickupDateParameter()
-        {
-            // pickup_date is typed as DateTime, so a value given as text must parse as a date.
-            return CreateParameter("pickup_date", TypeCode.DateTime);
+        private static object Create_ASP_tm_order_container_tracking_popup_aspx() {
+            return new ASP.tm_order_container_tracking_popup_aspx();
         }
     }
 }
