@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    // J12 list activities, J13 add/edit/delete them through the grid, J14 start/complete one. Writes go to
+    // List activities, add/edit/delete them through the grid, start/complete one. Writes go to
     // container 2, which has no activities of its own; each test removes the row it made.
     public class ActivityTests
     {
@@ -32,7 +32,7 @@ namespace Tests
         static void Clean() => PageClient.Scalar("DELETE FROM tm_container_d_activity WHERE container_d_id = 2");
 
         [Fact]
-        public void J12_ListsActivitiesWithStatusImageDatesAndTheActivityChoice()
+        public void ListsActivitiesWithStatusImageDatesAndTheActivityChoice()
         {
             var page = new PageClient();
             string html = page.Open("container_d_id=1");
@@ -46,7 +46,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J13_AddedActivityIsPendingThenEditedThenDeleted()
+        public void AddedActivityIsPendingThenEditedThenDeleted()
         {
             var page = WithRow(null);
             try
@@ -70,7 +70,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J14_StartThenCompleteAnActivity()
+        public void StartThenCompleteAnActivity()
         {
             var page = WithRow("P");
             try

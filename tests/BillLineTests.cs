@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    // J17 the bill's lines (list, add, edit, delete), J18 the line set-up callbacks. Lines are added to a container of the
+    // The bill's lines (list, add, edit, delete) and the line set-up callbacks. Lines are added to a container of the
     // test's own (order ORD0001, bill-to ACME, contract CT-ACME-2025, MYR), removed with its bills afterwards.
     public class BillLineTests : IDisposable
     {
@@ -39,7 +39,7 @@ namespace Tests
                 WHERE o.container_d_id = @c; DELETE FROM bl_bill_o WHERE container_d_id = @c; DELETE FROM tm_order_container_d WHERE container_d_id = @c", ("@c", cid));
 
         [Fact]
-        public void J17_AddedLineRaisesTheBillTotals()
+        public void AddedLineRaisesTheBillTotals()
         {
             var page = Page();
             page.Callback(G, "UPDATEEDIT", Line());
@@ -57,7 +57,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J17_EachMissingFieldAnswersItsMessageAndWritesNothing()
+        public void EachMissingFieldAnswersItsMessageAndWritesNothing()
         {
             var page = Page();
             foreach (var (field, msg) in new[] { ("$e4$cbo_charge_code", "723"), ("$e7$cbo_charge_unit", "724"), ("$e9$cbo_currency_code2", "725"),
@@ -72,7 +72,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J17_ANewLineOpensABillAndAnEditedLineIsRecomputed()
+        public void ANewLineOpensABillAndAnEditedLineIsRecomputed()
         {
             var page = Page();
             Assert.Equal("True", PageClient.Props(page.Callback(G, "UPDATEEDIT", Line()))["cp_success"]);
@@ -88,7 +88,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J17_DeletingALineLowersTheTotalsButNotOnAnInvoicedBill()
+        public void DeletingALineLowersTheTotalsButNotOnAnInvoicedBill()
         {
             var page = Page();
             page.Callback(G, "UPDATEEDIT", Line());
@@ -106,7 +106,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J18_CboReplyListsTheContractsChargesAndRate()
+        public void CboReplyListsTheContractsChargesAndRate()
         {
             var page = new PageClient();
             page.Open("container_d_id=1");
@@ -116,7 +116,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J18_ExchangeRateBetweenTwoSeededCurrencies()
+        public void ExchangeRateBetweenTwoSeededCurrencies()
         {
             var page = new PageClient();
             page.Open("container_d_id=1");
@@ -126,7 +126,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J18_LookUpsFollowTheContractUnlessAllCharges()
+        public void LookUpsFollowTheContractUnlessAllCharges()
         {
             static string Items(string reply) => string.Join(",", PageClient.Result(reply).Split('\n', StringSplitOptions.RemoveEmptyEntries).Select(l => l.Split('\t')[0]));
             var page = new PageClient();

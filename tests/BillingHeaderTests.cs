@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    // J16 move between the container's bills, J19 the billing look-ups (seeded container 1: B25000001 invoiced, B25000002 open).
+    // Move between the container's bills, and the billing look-ups (seeded container 1: B25000001 invoiced, B25000002 open).
     public class BillingHeaderTests
     {
         // The 29 fields of a refill_data reply (Refill_Data_Bill), bill number first.
@@ -23,7 +23,7 @@ namespace Tests
             PageClient.Result(reply).Split('\n', StringSplitOptions.RemoveEmptyEntries).Select(l => l.Split('\t')[0]).ToArray();
 
         [Fact]
-        public void J16_PreviousThenNextReturnTheNeighbouringBills()
+        public void PreviousThenNextReturnTheNeighbouringBills()
         {
             var page = new PageClient();
             page.Open("container_d_id=1");
@@ -40,7 +40,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J16_EndsStayPutTheChosenBillOpensAndNoBillKeepsTheQueryDefaults()
+        public void EndsStayPutTheChosenBillOpensAndNoBillKeepsTheQueryDefaults()
         {
             var page = new PageClient();
             page.Open("container_d_id=1");
@@ -63,7 +63,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J19_ContractFilterListsTheBillTosContracts()
+        public void ContractFilterListsTheBillTosContracts()
         {
             var page = new PageClient();
             page.Open("container_d_id=1");
@@ -74,7 +74,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J19_BillToPagesOneBasedAndBillNumbersAreTheContainersOwn()
+        public void BillToPagesOneBasedAndBillNumbersAreTheContainersOwn()
         {
             var page = new PageClient();
             page.Open("container_d_id=1");

@@ -12,7 +12,7 @@ namespace Tests
             "UPDATE tm_order_vessel SET voyage_no = 'V123E', updated_by = NULL, updated_date = NULL WHERE id = 1");
 
         [Fact]
-        public void J1_J2_TabsSwitchAndSaveShowsTheMessagePage()
+        public void TabsSwitchAndSaveShowsTheMessagePage()
         {
             using var b = new Browser();
             b.Find("li[data-name=Billing]").Click();
@@ -33,7 +33,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J4_EnterInTheVesselEditRowSavesItAndEscCancels()
+        public void EnterInTheVesselEditRowSavesItAndEscCancels()
         {
             using var b = new Browser();
             const string Row = "#gv_container_tracking_popup_master tr[data-visible-index='0']", EditRow = "#gv_container_tracking_popup_master tr.edit-row";
@@ -55,7 +55,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J7_SetReadyFromTheLegsContextMenu()
+        public void SetReadyFromTheLegsContextMenu()
         {
             using var b = new Browser();
             IWebElement leg = b.Find("#gv_container_tracking_popup tr[data-visible-index='2']");
@@ -70,7 +70,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J16_PreviousBillButtonShowsTheOlderBillAndItsLines()
+        public void PreviousBillButtonShowsTheOlderBillAndItsLines()
         {
             using var b = new Browser();
             b.Find("li[data-name=Billing]").Click();

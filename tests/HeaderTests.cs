@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    // J2 save the container header, J3 the header's look-ups (container numbers of the order, trailers).
+    // Save the container header, and the header's look-ups (container numbers of the order, trailers).
     public class HeaderTests : IDisposable
     {
         readonly int cid = Convert.ToInt32(PageClient.Scalar(@"INSERT INTO tm_order_container_d (order_no, container_no, seal_no, trailer_plate_no,
@@ -17,7 +17,7 @@ namespace Tests
         static string Save(PageClient page) => PageClient.Result(page.Callback("cb_container_tracking_p", "save"));
 
         [Fact]
-        public void J2_SaveWritesThePostedHeader()
+        public void SaveWritesThePostedHeader()
         {
             var page = new PageClient();
             page.Open("container_d_id=" + cid + "&task_id=7");
@@ -33,7 +33,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J2_EmptyDateAndTareAreClearedAndAnAbsentTaskIdKept()
+        public void EmptyDateAndTareAreClearedAndAnAbsentTaskIdKept()
         {
             var page = new PageClient();
             page.Open("container_d_id=" + cid);
@@ -44,7 +44,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J2_RefusedSaveAnswersFalseAndWritesNothing()
+        public void RefusedSaveAnswersFalseAndWritesNothing()
         {
             var page = new PageClient();
             page.Open("container_d_id=" + cid);
@@ -61,7 +61,7 @@ namespace Tests
             PageClient.Result(reply).Split('\n', StringSplitOptions.RemoveEmptyEntries).Select(l => string.Join(",", l.Split('\t').Skip(1))).ToArray();
 
         [Fact]
-        public void J3_TrailerFilterReturnsOnePageOfMatchingTrailers()
+        public void TrailerFilterReturnsOnePageOfMatchingTrailers()
         {
             PageClient.Scalar("INSERT INTO tm_trailer VALUES ('J3T01', '20', 'FLAT'), ('J3T02', '40', 'SKEL'), ('J3T03', '40', 'FLAT'), ('J3X04', '20', 'FLAT')");
             var page = new PageClient();
@@ -72,7 +72,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J3_ContainerNumbersAreThoseOfTheQueryOrder()
+        public void ContainerNumbersAreThoseOfTheQueryOrder()
         {
             PageClient.Scalar("INSERT INTO tm_order (order_no) VALUES ('ORDJ3'); UPDATE tm_order_container_d SET order_no = 'ORDJ3' WHERE container_d_id = @c", ("@c", cid));
             var page = new PageClient();

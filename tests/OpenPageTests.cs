@@ -6,11 +6,11 @@ using Xunit;
 
 namespace Tests
 {
-    // J1 open the popup, J15 the Billing tab's latest bill.
+    // Open the popup, and the Billing tab's latest bill.
     public class OpenPageTests
     {
         [Fact]
-        public void J1_HeaderShowsTheContainerWithItsCaptions()
+        public void HeaderShowsTheContainerWithItsCaptions()
         {
             var page = new PageClient();
             string html = page.Open("container_d_id=1");
@@ -32,13 +32,13 @@ namespace Tests
         }
 
         [Fact]
-        public void J1_Billing0HidesTheBillingTab()
+        public void Billing0HidesTheBillingTab()
         {
             Assert.Matches(PageClient.HiddenTab("Billing"), new PageClient().Open("container_d_id=1&billing=0"));
         }
 
         [Fact]
-        public void J1_GroupWithoutRollbackRightGetsNoRollbackItem()
+        public void GroupWithoutRollbackRightGetsNoRollbackItem()
         {
             string html = new PageClient("OPS").Open("container_d_id=1");
             Assert.DoesNotContain("rollback", PageClient.MenuItemNames(html, "popup_menu"));
@@ -46,7 +46,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J15_BillingTabShowsTheLatestBill()
+        public void BillingTabShowsTheLatestBill()
         {
             var page = new PageClient();
             page.Open("container_d_id=1");
@@ -62,7 +62,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J15_NoBillTakesDivisionAndOwnerFromTheQueryAndToday()
+        public void NoBillTakesDivisionAndOwnerFromTheQueryAndToday()
         {
             var page = new PageClient();
             page.Open("container_d_id=2&division_code=PG&owner_code=BETA");

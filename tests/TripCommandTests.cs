@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Tests
 {
-    // J7 job status, J8 divert / shift / reject, J9 delete and rollback, J10 terminal time slot: cb_container_tracking_p
+    // Job status, divert / shift / reject, delete and rollback, terminal time slot: cb_container_tracking_p
     // with the trip in hf_container_tracking_p, as the head script sets it from the row's id.
     public class TripCommandTests : OwnLegs
     {
@@ -22,7 +22,7 @@ namespace Tests
             "ready_date, start_date, complete_date, updated_date) ORDER BY leg_no SEPARATOR ';') FROM tm_order_container_trip WHERE container_d_id = @c", ("@c", Cid));
 
         [Fact]
-        public void J7_SetReadyStartAndCompleteMoveTheLegOn()
+        public void SetReadyStartAndCompleteMoveTheLegOn()
         {
             Legs("C+", "N");
             Assert.Equal("popup_menu|True|1|", Command("popup_menu|setready", 2));
@@ -38,7 +38,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J8_DivertRepointsTheNextLegAndRejectAddsAReturnLeg()
+        public void DivertRepointsTheNextLegAndRejectAddsAReturnLeg()
         {
             Legs("C+", "W", "N");
             Assert.Equal("divert|True|1|", Command("divert|NORTHPORT", 2));
@@ -52,7 +52,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J9_DeleteRenumbersTheLegsAndRollbackStepsBack()
+        public void DeleteRenumbersTheLegsAndRollbackStepsBack()
         {
             Legs("C+", "W", "N", "N");
             int last = Id(4);
@@ -65,7 +65,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J10_TerminalTimeSlotIsStoredWithItsTimes()
+        public void TerminalTimeSlotIsStoredWithItsTimes()
         {
             Legs("W");
             Assert.Equal("divert|True|1|", Command("addttdatetime|10/08/2025 08:00-10/08/2025 09:00", 1));

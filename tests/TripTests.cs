@@ -36,7 +36,7 @@ namespace Tests
             PageClient.Scalar("DELETE FROM tm_order_container_trip WHERE container_d_id = @c; DELETE FROM tm_order_container_d WHERE container_d_id = @c", ("@c", Cid));
     }
 
-    // J5 list the legs, J6 edit a leg, J11 the trip editor's look-ups.
+    // List the legs, edit a leg, and the trip editor's look-ups.
     public class TripTests : OwnLegs
     {
         const string Grid = "gv_container_tracking_popup";
@@ -53,7 +53,7 @@ namespace Tests
         static bool Locked(string reply) => Regex.IsMatch(reply, "name=\"[^\"]*\\$cbo_vehicle\"[^>]*readonly");
 
         [Fact]
-        public void J5_LegsInLegOrderWithStatusColoursAndTheMarkerOnTheQueryLeg()
+        public void LegsInLegOrderWithStatusColoursAndTheMarkerOnTheQueryLeg()
         {
             Legs("C+", "W", "A", "N");
             string html = new PageClient().Open("container_d_id=" + Cid + "&leg_no=2");
@@ -69,7 +69,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J6_EditChangesRemarksAndDeliveryDate()
+        public void EditChangesRemarksAndDeliveryDate()
         {
             Legs("W+", "N");
             var page = Edit(0, out _);
@@ -83,7 +83,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J11_LookupsArePagedOneBasedAndFilteredOnTheTypedText()
+        public void LookupsArePagedOneBasedAndFilteredOnTheTypedText()
         {
             Legs("W+");
             var page = Edit(0, out _);

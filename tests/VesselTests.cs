@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Tests
 {
-    // J4 the vessel schedule grid: list and inline edit, on a container and vessel row of the test's own.
+    // The vessel schedule grid: list and inline edit, on a container and vessel row of the test's own.
     public class VesselTests : IDisposable
     {
         const string Grid = "gv_container_tracking_popup_master";
@@ -27,7 +27,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J4_EditSavesAChangedVoyageNo()
+        public void EditSavesAChangedVoyageNo()
         {
             var page = Edit(out string reply);
             Assert.Matches("maxlength=\"100\"[^>]*\\$v1\" value=\"EVER GIVEN\"", reply);
@@ -41,7 +41,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J4_MissingRequiredFieldsGetTheirColumnErrorsAndNothingIsSaved()
+        public void MissingRequiredFieldsGetTheirColumnErrorsAndNothingIsSaved()
         {
             var page = Edit(out _);
             page.Fields[Grid + "$v1"] = "";
@@ -54,7 +54,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J4_RefusedUpdateIsRolledBackAndAnswersItsMessage()
+        public void RefusedUpdateIsRolledBackAndAnswersItsMessage()
         {
             var page = Edit(out _);
             page.Fields[Grid + "$v2"] = "V002E";
