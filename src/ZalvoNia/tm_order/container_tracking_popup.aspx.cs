@@ -76,7 +76,7 @@ namespace ZalvoNia.tm_order
                 // it, and a missing value leaves the markup default.
                 if (!(Request.QueryString["billing"] == null) && Request.QueryString["billing"] != "")
                 {
-                    if (Request.QueryString["billing"].ToString() == "0")
+                    if (Request.QueryString["billing"] == "0")
                     {
                         PageControl.TabPages.FindByName("Billing").ClientVisible = false;
                     }
@@ -131,7 +131,6 @@ namespace ZalvoNia.tm_order
         /// </summary>
         private void Label_Setting()
         {
-            DataSet dsLabel = new DataSet();
             DataTable dtLblNum = new DataTable();
             dtLblNum.Columns.Add("lblNum", typeof(int));
 
@@ -252,7 +251,7 @@ namespace ZalvoNia.tm_order
   
 
             SystemInfo sysInfo = new SystemInfo();
-            dsLabel = sysInfo.Select_GetLabelByNum(dtLblNum, dtTablenCol);
+            DataSet dsLabel = sysInfo.Select_GetLabelByNum(dtLblNum, dtTablenCol);
 
             // Activity captions are stored in hf_billing with Add because the activity editor's
             // columns are built later, in CellEditorInitialize.
@@ -487,7 +486,7 @@ namespace ZalvoNia.tm_order
             ASPxComboBox comboBox = (ASPxComboBox)source;
             // The typed text is saved before binding and put back afterwards, so the rebind does
             // not replace what the user entered.
-            string save_value = comboBox.Text.ToString();
+            string save_value = comboBox.Text;
 
             if (comboBox.IsCallback)
             {
@@ -504,7 +503,7 @@ namespace ZalvoNia.tm_order
                 comboBox.DataSource = Sql_filter;
                 comboBox.DataBind();
             }
-            comboBox.Text = save_value.ToString();
+            comboBox.Text = save_value;
         }
 
         /// <summary>
@@ -514,7 +513,7 @@ namespace ZalvoNia.tm_order
         /// </summary>
         protected void Refill_Data_Bill_Default()
         {
-            string[] arr_txt = Refill_Data_Bill("L", "B").Split(Convert.ToChar("|"));
+            string[] arr_txt = Refill_Data_Bill("L", "B").Split('|');
 
             // An empty bill number means no bill was found. In that case only the division and
             // owner defaults are used, and the bill date is set to today.
@@ -599,7 +598,7 @@ namespace ZalvoNia.tm_order
             // The client sends "command|argument". Every reply is
             // "command|succeed|msg_num|add_info", built by the helpers below. A command that
             // matches no branch leaves e.Result unset.
-            string[] parameters = e.Parameter.Split(Convert.ToChar("|"));
+            string[] parameters = e.Parameter.Split('|');
 
 
             // The trip id comes from the hidden field, not from the callback text. The client must
@@ -650,8 +649,6 @@ namespace ZalvoNia.tm_order
 
         private string Divert(int container_trip_id, string premise_code)
         {
-            string result = "";
-            
             bool succeed = false;
             // 11 is the message number reported when the procedure never sets its own. The same
             // default is used by every command helper on this page.
@@ -701,15 +698,11 @@ namespace ZalvoNia.tm_order
             // The reply has three pipe-separated fields. Because add_info is appended last, any
             // '|' inside it only adds extra trailing fields on the client, and the first three
             // stay in place.
-            result = succeed.ToString() + "|" + msg_num.ToString() + "|" + add_info;
-
-            return result;
+            return succeed.ToString() + "|" + msg_num.ToString() + "|" + add_info;
         }
 
         private string Shift(int container_trip_id, string premise_code)
         {
-            string result = "";
-
             bool succeed = false;
             int msg_num = 11;
             string add_info = "";
@@ -760,15 +753,11 @@ namespace ZalvoNia.tm_order
                 DBConn.ConnectionClose();
             }
 
-            result = succeed.ToString() + "|" + msg_num.ToString() + "|" + add_info;
-
-            return result;
+            return succeed.ToString() + "|" + msg_num.ToString() + "|" + add_info;
         }
 
         private string Reject(int container_trip_id, string premise_code)
         {
-            string result = "";
-
             bool succeed = false;
             int msg_num = 11;
             string add_info = "";
@@ -816,15 +805,11 @@ namespace ZalvoNia.tm_order
                 DBConn.ConnectionClose();
             }
 
-            result = succeed.ToString() + "|" + msg_num.ToString() + "|" + add_info;
-
-            return result;
+            return succeed.ToString() + "|" + msg_num.ToString() + "|" + add_info;
         }
 
         private string Delete_CntrTrip(int container_trip_id)
         {
-            string result = "";
-
             bool succeed = false;
             int msg_num = 11;
             string add_info = "";
@@ -873,9 +858,7 @@ namespace ZalvoNia.tm_order
                 DBConn.ConnectionClose();
             }
 
-            result = succeed.ToString() + "|" + msg_num.ToString() + "|" + add_info;
-
-            return result;
+            return succeed.ToString() + "|" + msg_num.ToString() + "|" + add_info;
         }
 
         /// <summary>
@@ -884,8 +867,6 @@ namespace ZalvoNia.tm_order
         /// </summary>
         private string Rollback(int container_trip_id)
         {
-            string result = "";
-
             bool succeed = false;
             int msg_num = 11;
             string add_info = "";
@@ -934,15 +915,11 @@ namespace ZalvoNia.tm_order
                 DBConn.ConnectionClose();
             }
 
-            result = succeed.ToString() + "|" + msg_num.ToString() + "|" + add_info;
-
-            return result;
+            return succeed.ToString() + "|" + msg_num.ToString() + "|" + add_info;
         }
 
         private string Add_TT_Datetime(int container_trip_id, string datetime)
         {
-            string result = "";
-
             bool succeed = false;
             int msg_num = 11;
             string add_info = "";
@@ -952,7 +929,7 @@ namespace ZalvoNia.tm_order
 
             try
             {
-                string[] dateArray = datetime.Split(Convert.ToChar("-"));
+                string[] dateArray = datetime.Split('-');
                 // The time-slot text is split on '-' into a start and an optional end, and both
                 // halves must match "dd/MM/yyyy HH:mm" exactly. This fixed pattern is not the
                 // session date format used elsewhere on the page, so the client has to send this
@@ -1001,9 +978,7 @@ namespace ZalvoNia.tm_order
                 DBConn.ConnectionClose();
             }
 
-            result = succeed.ToString() + "|" + msg_num.ToString() + "|" + add_info;
-
-            return result;
+            return succeed.ToString() + "|" + msg_num.ToString() + "|" + add_info;
         }
 
         /// <summary>
@@ -1012,8 +987,6 @@ namespace ZalvoNia.tm_order
         /// </summary>
         protected string PopUp_Command(string command)
         {
-            string result = "";
-         
             bool succeed = false;
             int msg_num = 11;
             string add_info = "";
@@ -1063,9 +1036,7 @@ namespace ZalvoNia.tm_order
                 DBConn.ConnectionClose();
             }
 
-            result = succeed.ToString() + "|" + msg_num.ToString() + "|" + add_info;
-
-            return result;
+            return succeed.ToString() + "|" + msg_num.ToString() + "|" + add_info;
         }
 
         /// <summary>
@@ -1074,8 +1045,6 @@ namespace ZalvoNia.tm_order
         /// </summary>
         protected string PopUp_Command_Activity(string command)
         {
-            string result = "";
-
             bool succeed = false;
             int msg_num = 11;
             string add_info = "";
@@ -1126,9 +1095,7 @@ namespace ZalvoNia.tm_order
                 DBConn.ConnectionClose();
             }
 
-            result = succeed.ToString() + "|" + msg_num.ToString() + "|" + add_info;
-
-            return result;
+            return succeed.ToString() + "|" + msg_num.ToString() + "|" + add_info;
         }
 
         /// <summary>
@@ -1136,8 +1103,6 @@ namespace ZalvoNia.tm_order
         /// </summary>
         protected string Save()
         {
-            string result = "";
-
             bool succeed = false;
             int msg_num = 11;
             string add_info = "";
@@ -1204,9 +1169,7 @@ namespace ZalvoNia.tm_order
                 DBConn.ConnectionClose();
             }
 
-            result = succeed.ToString() + "|" + msg_num.ToString() + "|" + add_info;
-
-            return result;
+            return succeed.ToString() + "|" + msg_num.ToString() + "|" + add_info;
         }
 
 
@@ -1217,19 +1180,19 @@ namespace ZalvoNia.tm_order
         /// </summary>
         protected void cbo_Init(object sender, EventArgs e)
         {
-            ASPxComboBox txt_cbo = sender as ASPxComboBox;
+            ASPxComboBox comboBox = sender as ASPxComboBox;
 
             // Outside edit mode there is no editing row index, so nothing is done.
             if (!this.gv_container_tracking_popup.IsEditing)                return; 
 
 
-            int focusedRowVisibileIndex = this.gv_container_tracking_popup.EditingRowVisibleIndex;
+            int editingRowVisibleIndex = this.gv_container_tracking_popup.EditingRowVisibleIndex;
             
             // Row 0 has no previous leg, so the drop_n_go rule only applies from the second
             // visible row on.
-            if (focusedRowVisibileIndex != 0)
+            if (editingRowVisibleIndex != 0)
             {
-                string dropNgo = this.gv_container_tracking_popup.GetRowValues(focusedRowVisibileIndex - 1, new string[]
+                string dropNgo = this.gv_container_tracking_popup.GetRowValues(editingRowVisibleIndex - 1, new string[]
 							{
 								"drop_n_go"
 							}).ToString();
@@ -1238,14 +1201,14 @@ namespace ZalvoNia.tm_order
                 // comparison is upper-cased to match "TRUE".
                 if (dropNgo.ToUpper() != "TRUE")
                 {
-                    ((ASPxDropDownEditBase)txt_cbo).DropDownButton.Enabled = false;
-                    txt_cbo.ReadOnly = true;
-                    txt_cbo.BackColor = System.Drawing.ColorTranslator.FromHtml("#D9E6F1");
+                    comboBox.DropDownButton.Enabled = false;
+                    comboBox.ReadOnly = true;
+                    comboBox.BackColor = System.Drawing.ColorTranslator.FromHtml("#D9E6F1");
                 }
             }
 
             // Made completed trip read only
-            string job_status = this.gv_container_tracking_popup.GetRowValues(focusedRowVisibileIndex, new string[]
+            string job_status = this.gv_container_tracking_popup.GetRowValues(editingRowVisibleIndex, new string[]
 							{
 								"job_status"
 							}).ToString();
@@ -1253,9 +1216,9 @@ namespace ZalvoNia.tm_order
             // This check runs after the drop_n_go rule and can only add a lock, never remove one.
             if (job_status.ToUpper() == "C")
             {
-                ((ASPxDropDownEditBase)txt_cbo).DropDownButton.Enabled = false;
-                txt_cbo.ReadOnly = true;
-                txt_cbo.BackColor = System.Drawing.ColorTranslator.FromHtml("#D9E6F1");
+                comboBox.DropDownButton.Enabled = false;
+                comboBox.ReadOnly = true;
+                comboBox.BackColor = System.Drawing.ColorTranslator.FromHtml("#D9E6F1");
             }
         }
 
@@ -1286,7 +1249,7 @@ namespace ZalvoNia.tm_order
         /// </summary>
         protected void cbo_currency_code2_Callback(object sender, DevExpress.Web.ASPxClasses.CallbackEventArgsBase e)
         {
-            string[] parameters = e.Parameter.Split(Convert.ToChar("|"));
+            string[] parameters = e.Parameter.Split('|');
             if (parameters[0] == "rebind")
             {
                 this.sql_currency.SelectParameters["chk_all"].DefaultValue = parameters[1];
@@ -1310,11 +1273,7 @@ namespace ZalvoNia.tm_order
             string fieldName = e.DataColumn.FieldName;
             if (fieldName != "job_status")                  return;
 
-            int focusedRowVisibileIndex = e.VisibleIndex;  
-            
-
-            DevExpress.Web.ASPxGridView.ASPxGridView espgrid = gv_container_tracking_popup;
-            string ready_status = espgrid.GetRowValues(focusedRowVisibileIndex, new string[]
+            string ready_status = gv_container_tracking_popup.GetRowValues(e.VisibleIndex, new string[]
 						{
 							"ready_status"
 						}).ToString();
@@ -1519,7 +1478,7 @@ namespace ZalvoNia.tm_order
             {
                 // value.ToString() throws if the bound value is null.
                 string val = value.ToString();
-                if (val == Request.QueryString["leg_no"].ToString())
+                if (val == Request.QueryString["leg_no"])
                 {
                     return "~/images/Next.ico";
                 }
@@ -1690,7 +1649,7 @@ namespace ZalvoNia.tm_order
             ASPxComboBox comboBox = (ASPxComboBox)source;
             ASPxCheckBox chk = (ASPxCheckBox)gv_bill_cntr_b.FindEditRowCellTemplateControl((DevExpress.Web.ASPxGridView.GridViewDataColumn)this.gv_bill_cntr_b.Columns["charge_code"], "chk_all");
 
-            string save_value = comboBox.Text.ToString();
+            string save_value = comboBox.Text;
 
             if (comboBox.IsCallback)
             {
@@ -1713,7 +1672,7 @@ namespace ZalvoNia.tm_order
                 comboBox.DataSource = Sql_filter;
                 comboBox.DataBindItems();
             }
-            comboBox.Text = save_value.ToString();
+            comboBox.Text = save_value;
         }
 
         /// <summary>
@@ -1956,8 +1915,8 @@ namespace ZalvoNia.tm_order
         /// </summary>
         public void cbo_charge_unit_OnCallback(object source, DevExpress.Web.ASPxClasses.CallbackEventArgsBase e)
         {
-            string[] parameters = e.Parameter.Split(Convert.ToChar("|"));
-            if (parameters[0].ToString().Equals("rebind"))
+            string[] parameters = e.Parameter.Split('|');
+            if (parameters[0].Equals("rebind"))
             {
                 this.sql_charge_unit.SelectParameters["chk_all"].DefaultValue = parameters[1];
                 this.sql_charge_unit.SelectParameters["division_code"].DefaultValue = parameters[2];
@@ -2040,7 +1999,7 @@ namespace ZalvoNia.tm_order
 
             // A blank bill date becomes DateTime.MinValue. The date must otherwise match the
             // session format exactly, or ParseExact throws.
-            DateTime dteFormat = (string.IsNullOrWhiteSpace(txt_bill_date_b.Text)) ? DateTime.MinValue : DateTime.ParseExact(txt_bill_date_b.Text, date_format, enUS, System.Globalization.DateTimeStyles.None);
+            DateTime bill_date = (string.IsNullOrWhiteSpace(txt_bill_date_b.Text)) ? DateTime.MinValue : DateTime.ParseExact(txt_bill_date_b.Text, date_format, enUS, System.Globalization.DateTimeStyles.None);
 
             sql_refill_cbo_contract_d.SelectParameters["chk_all"].DefaultValue = chk;
             sql_refill_cbo_contract_d.SelectParameters["division_code"].DefaultValue = txt_division_b.Text;
@@ -2051,7 +2010,7 @@ namespace ZalvoNia.tm_order
             sql_refill_cbo_contract_d.SelectParameters["charge_unit"].DefaultValue = charge_unit;
             sql_refill_cbo_contract_d.SelectParameters["currency_code"].DefaultValue = currency_code;
             sql_refill_cbo_contract_d.SelectParameters["ori_currency_code"].DefaultValue = txt_currency_code_b.Text;
-            sql_refill_cbo_contract_d.SelectParameters["bill_date"].DefaultValue = dteFormat.ToString();
+            sql_refill_cbo_contract_d.SelectParameters["bill_date"].DefaultValue = bill_date.ToString();
             // Only the first 10 matches are fetched, and only the first row is used.
             sql_refill_cbo_contract_d.SelectParameters["start_index"].DefaultValue = "1";
             sql_refill_cbo_contract_d.SelectParameters["end_index"].DefaultValue = "10";
@@ -2080,7 +2039,7 @@ namespace ZalvoNia.tm_order
         /// </summary>
         protected void cb_billing_Callback(object source, DevExpress.Web.ASPxCallback.CallbackEventArgs e)
         {
-            string[] parameters = e.Parameter.Split(Convert.ToChar("|"));
+            string[] parameters = e.Parameter.Split('|');
             if (parameters[0] == "cbo")
             {
                 e.Result = "cbo|" + Refill_Cbo_Contract(parameters[1], parameters[2], parameters[3], parameters[4], parameters[5]);
@@ -2172,7 +2131,7 @@ namespace ZalvoNia.tm_order
 
             
 
-            DateTime dteFormat = (string.IsNullOrWhiteSpace(txt_bill_date_b.Text)) ? DateTime.MinValue : DateTime.ParseExact(txt_bill_date_b.Text, date_format, enUS, System.Globalization.DateTimeStyles.None);
+            DateTime bill_date = (string.IsNullOrWhiteSpace(txt_bill_date_b.Text)) ? DateTime.MinValue : DateTime.ParseExact(txt_bill_date_b.Text, date_format, enUS, System.Globalization.DateTimeStyles.None);
 
             decimal ex_rate = 0;
 
@@ -2193,7 +2152,7 @@ namespace ZalvoNia.tm_order
                     SqlDataAdapter da = new SqlDataAdapter(cmd);
                     cmd.CommandType = CommandType.StoredProcedure;
 
-                    cmd.Parameters.AddWithValue("@invoice_date", dteFormat);
+                    cmd.Parameters.AddWithValue("@invoice_date", bill_date);
                     cmd.Parameters.AddWithValue("@fr_currency_code", fr_currency);
                     cmd.Parameters.AddWithValue("@to_currency_code", to_currency);
 
@@ -2223,9 +2182,9 @@ namespace ZalvoNia.tm_order
         /// </summary>
         protected string GetChargeUnit()
         {
-            ASPxComboBox cbo_charge_unite = (ASPxComboBox)gv_bill_cntr_b.FindEditRowCellTemplateControl((DevExpress.Web.ASPxGridView.GridViewDataColumn)this.gv_bill_cntr_b.Columns["charge_unit"], "cbo_charge_unit");
+            ASPxComboBox cbo_charge_unit = (ASPxComboBox)gv_bill_cntr_b.FindEditRowCellTemplateControl((DevExpress.Web.ASPxGridView.GridViewDataColumn)this.gv_bill_cntr_b.Columns["charge_unit"], "cbo_charge_unit");
 
-            return cbo_charge_unite.Text;
+            return cbo_charge_unit.Text;
         }
 
         protected string GetRate2()
@@ -2336,7 +2295,7 @@ namespace ZalvoNia.tm_order
         protected void cbo_bill_to_b_ItemsRequestedByFilterCondition(object source, ListEditItemsRequestedByFilterConditionEventArgs e)
         {
             ASPxComboBox comboBox = (ASPxComboBox)source;
-            string save_value = comboBox.Text.ToString();
+            string save_value = comboBox.Text;
 
             if (comboBox.IsCallback)
             {
@@ -2352,7 +2311,7 @@ namespace ZalvoNia.tm_order
                 comboBox.DataSource = Sql_filter;
                 comboBox.DataBind();
             }
-            comboBox.Text = save_value.ToString();
+            comboBox.Text = save_value;
         }
 
         /// <summary>
@@ -2363,7 +2322,7 @@ namespace ZalvoNia.tm_order
         {
             if (e.Column.FieldName == "remarks")
             {
-                //Now we have to display HTML linebreaks instead of "\n\r". 
+                //Now we have to display HTML linebreaks instead of Environment.NewLine.
                 e.DisplayText = HttpUtility.HtmlEncode(e.Value.ToString()).Replace(Environment.NewLine, "<br />");
             }
         }
@@ -2389,7 +2348,7 @@ namespace ZalvoNia.tm_order
         protected void cbo_bill_no_ItemsRequestedByFilterCondition(object source, ListEditItemsRequestedByFilterConditionEventArgs e)
         {
             ASPxComboBox comboBox = (ASPxComboBox)source;
-            string save_value = comboBox.Text.ToString();
+            string save_value = comboBox.Text;
 
             if (comboBox.IsCallback)
             {
@@ -2409,13 +2368,13 @@ namespace ZalvoNia.tm_order
                 comboBox.DataSource = Sql_filter;
                 comboBox.DataBind();
             }
-            comboBox.Text = save_value.ToString();
+            comboBox.Text = save_value;
         }
 
         protected void cbo_bill_to_ItemsRequestedByFilterCondition(object source, ListEditItemsRequestedByFilterConditionEventArgs e)
         {
             ASPxComboBox comboBox = (ASPxComboBox)source;
-            string save_value = comboBox.Text.ToString();
+            string save_value = comboBox.Text;
 
             if (comboBox.IsCallback)
             {
@@ -2430,7 +2389,7 @@ namespace ZalvoNia.tm_order
                 comboBox.DataSource = Sql_filter;
                 comboBox.DataBind();
             }
-            comboBox.Text = save_value.ToString();
+            comboBox.Text = save_value;
         }
 
         /// <summary>
@@ -2665,14 +2624,14 @@ namespace ZalvoNia.tm_order
                     // in hf_billing.
                     editor.Columns[0].Caption = hf_billing.Get("activity").ToString();
                     editor.Columns[1].Caption = hf_billing.Get("description").ToString();
-                    (editor).BackColor = Color.FromName("#FFEF97");
-                    ((ASPxDropDownEditBase)editor).DropDownButton.Enabled = true;
+                    editor.BackColor = Color.FromName("#FFEF97");
+                    editor.DropDownButton.Enabled = true;
                     editor.ReadOnly = false;
                 }
                 else
                 {
                     editor.BackColor = Color.FromName("#D9E6F1");
-                    ((ASPxDropDownEditBase)editor).DropDownButton.Enabled = false;
+                    editor.DropDownButton.Enabled = false;
                     editor.ReadOnly = true;
                 }
             }

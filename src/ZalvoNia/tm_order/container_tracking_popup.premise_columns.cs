@@ -241,7 +241,7 @@ namespace ZalvoNia.tm_order {
             // The validation group comes from the edit container so these fields are checked with
             // the rest of the grid's edit form; the container must be a
             // GridViewEditItemTemplateContainer or this line throws.
-            txt_box.ValidationSettings.ValidationGroup = Convert.ToString(container.ValidationGroup);
+            txt_box.ValidationSettings.ValidationGroup = container.ValidationGroup;
         }
 
         protected void txt_to_name_DataBinding(object sender, EventArgs e)
@@ -255,12 +255,11 @@ namespace ZalvoNia.tm_order {
                 // Bracketed names are passed to Eval as in the other name fields.
                 txt_box.Value = Eval("[to_premise_name]");
             }
-            txt_box.ValidationSettings.ValidationGroup = Convert.ToString(container.ValidationGroup);
+            txt_box.ValidationSettings.ValidationGroup = container.ValidationGroup;
         }
         protected void lbl_address1_Init(object sender, EventArgs e)
         {
             ASPxLabel lbl = sender as ASPxLabel;
-            GridViewDataItemTemplateContainer container = lbl.NamingContainer as GridViewDataItemTemplateContainer;
             if (Page.GetDataItem() != null)
             {
                 lbl.Value = Eval("to_address1");
@@ -270,7 +269,6 @@ namespace ZalvoNia.tm_order {
         protected void lbl_address2_Init(object sender, EventArgs e)
         {
             ASPxLabel lbl = sender as ASPxLabel;
-            GridViewDataItemTemplateContainer container = lbl.NamingContainer as GridViewDataItemTemplateContainer;
             if (Page.GetDataItem() != null)
             {
                 lbl.Value = Eval("to_address2");
@@ -280,7 +278,6 @@ namespace ZalvoNia.tm_order {
         protected void lbl_address3_Init(object sender, EventArgs e)
         {
             ASPxLabel lbl = sender as ASPxLabel;
-            GridViewDataItemTemplateContainer container = lbl.NamingContainer as GridViewDataItemTemplateContainer;
             if (Page.GetDataItem() != null)
             {
                 lbl.Value = Eval("to_address3");
@@ -290,7 +287,6 @@ namespace ZalvoNia.tm_order {
         protected void txt_fr_premise_code_Init(object sender, EventArgs e)
         {
             ASPxTextBox txt_box = sender as ASPxTextBox;
-            GridViewEditItemTemplateContainer container = txt_box.NamingContainer as GridViewEditItemTemplateContainer;
             if (Page.GetDataItem() != null)
             {
                 txt_box.Value = Eval("fr_premise_code");
@@ -304,7 +300,6 @@ namespace ZalvoNia.tm_order {
         protected void lbl_fr_name_DataBinding(object sender, EventArgs e)
         {
             ASPxLabel lbl = sender as ASPxLabel;
-            GridViewDataItemTemplateContainer container = lbl.BindingContainer as GridViewDataItemTemplateContainer;
             if (Page.GetDataItem() != null)
             {
                 lbl.Value = Eval("[fr_premise_name]");
@@ -314,7 +309,6 @@ namespace ZalvoNia.tm_order {
         protected void lbl_fr_address1_DataBinding(object sender, EventArgs e)
         {
             ASPxLabel lbl = sender as ASPxLabel;
-            GridViewDataItemTemplateContainer container = lbl.BindingContainer as GridViewDataItemTemplateContainer;
             if (Page.GetDataItem() != null)
             {
                 lbl.Value = Eval("[fr_address1]");
@@ -324,7 +318,6 @@ namespace ZalvoNia.tm_order {
         protected void lbl_fr_address2_DataBinding(object sender, EventArgs e)
         {
             ASPxLabel lbl = sender as ASPxLabel;
-            GridViewDataItemTemplateContainer container = lbl.BindingContainer as GridViewDataItemTemplateContainer;
             if (Page.GetDataItem() != null)
             {
                 lbl.Value = Eval("[fr_address2]");
@@ -334,7 +327,6 @@ namespace ZalvoNia.tm_order {
         protected void lbl_fr_address3_DataBinding(object sender, EventArgs e)
         {
             ASPxLabel lbl = sender as ASPxLabel;
-            GridViewDataItemTemplateContainer container = lbl.BindingContainer as GridViewDataItemTemplateContainer;
             if (Page.GetDataItem() != null)
             {
                 lbl.Value = Eval("[fr_address3]");
