@@ -56,8 +56,8 @@ namespace ASP
             column.ReadOnly = false;
             column.Caption = "Start Date";
             // The start date's time section is configured through __BuildControl__control337,
-            // while the end date below uses ApplyTimeFormat. Keep both in mind when changing the
-            // time display.
+            // which does what the end date below does inline (Visible plus ApplyTimeFormat). Keep
+            // both in mind when changing the time display.
             __BuildControl__control337(column.PropertiesDateEdit.TimeSectionProperties);
             return column;
         }
@@ -220,12 +220,7 @@ namespace ASP
             return new LiteralControl("\r\n" + MarkupIndent + "</div>\r\n\r\n" + MarkupIndent);
         }
 
-        private LiteralControl BuildFilterSourceSpacer()
-        {
-            return new LiteralControl("\r\n\r\n" + MarkupIndent);
-        }
-
-        private LiteralControl BuildTimingSourceSpacer()
+        private LiteralControl BuildSourceSpacer()
         {
             return new LiteralControl("\r\n\r\n" + MarkupIndent);
         }

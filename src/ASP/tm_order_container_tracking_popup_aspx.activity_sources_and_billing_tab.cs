@@ -196,10 +196,10 @@ namespace ASP {
             // o_succeed, o_msg_num and o_add_info after any of the three commands.
             @__ctrl.DeleteCommand = "tm_delete_tm_container_d_activity";
             @__ctrl.DeleteCommandType = System.Web.UI.WebControls.SqlDataSourceCommandType.StoredProcedure;
-            // Each of the four parameter collections is filled by its own builder. Adding a column
-            // to the grid's edit form therefore means adding a matching parameter to every
-            // collection that needs it. A parameter added to only the update collection is not
-            // sent on insert, even though both operations run the same procedure.
+            // The update builder reuses the insert builder, so update and insert send the same
+            // parameters to the save procedure; select and delete have their own builders. Adding
+            // a column to the grid's edit form means adding a matching parameter to each builder
+            // that needs it.
             this.__BuildControl__control428(@__ctrl.SelectParameters);
             this.__BuildControl__control430(@__ctrl.UpdateParameters);
             this.__BuildControl__control441(@__ctrl.InsertParameters);

@@ -268,7 +268,7 @@ namespace ASP
 
             ((global::DevExpress.Web.ASPxClasses.ASPxWebControl)(@__ctrl)).ApplyStyleSheetThemeInternal();
 
-            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).BackColor = global::System.Drawing.Color.FromArgb(217, 230, 241);
+            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).BackColor = ReadOnlyBackColor;
 
             @__ctrl.ID = "txt_net_amount_b";
 
@@ -350,7 +350,7 @@ namespace ASP
 
             ((global::DevExpress.Web.ASPxClasses.ASPxWebControl)(@__ctrl)).ApplyStyleSheetThemeInternal();
 
-            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).BackColor = global::System.Drawing.Color.FromArgb(217, 230, 241);
+            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).BackColor = ReadOnlyBackColor;
 
             @__ctrl.ID = "txt_tax_amount_b";
 
@@ -432,7 +432,7 @@ namespace ASP
 
             ((global::DevExpress.Web.ASPxClasses.ASPxWebControl)(@__ctrl)).ApplyStyleSheetThemeInternal();
 
-            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).BackColor = global::System.Drawing.Color.FromArgb(217, 230, 241);
+            ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).BackColor = ReadOnlyBackColor;
 
             @__ctrl.ID = "txt_tot_amount_b";
 

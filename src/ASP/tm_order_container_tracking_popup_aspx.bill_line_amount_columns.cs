@@ -289,7 +289,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control611(DevExpress.Web.ASPxEditors.EditStyleBase @__ctrl) {
-            ((System.Web.UI.WebControls.Style)@__ctrl).BackColor = System.Drawing.Color.FromArgb(217, 230, 241);
+            ((System.Web.UI.WebControls.Style)@__ctrl).BackColor = ReadOnlyBackColor;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -317,7 +317,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control615(DevExpress.Web.ASPxEditors.EditStyleBase @__ctrl) {
-            ((System.Web.UI.WebControls.Style)@__ctrl).BackColor = System.Drawing.Color.FromArgb(217, 230, 241);
+            ((System.Web.UI.WebControls.Style)@__ctrl).BackColor = ReadOnlyBackColor;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -345,7 +345,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control619(DevExpress.Web.ASPxEditors.EditStyleBase @__ctrl) {
-            ((System.Web.UI.WebControls.Style)@__ctrl).BackColor = System.Drawing.Color.FromArgb(217, 230, 241);
+            ((System.Web.UI.WebControls.Style)@__ctrl).BackColor = ReadOnlyBackColor;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -373,7 +373,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control623(DevExpress.Web.ASPxEditors.EditStyleBase @__ctrl) {
-            ((System.Web.UI.WebControls.Style)@__ctrl).BackColor = System.Drawing.Color.FromArgb(217, 230, 241);
+            ((System.Web.UI.WebControls.Style)@__ctrl).BackColor = ReadOnlyBackColor;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -401,7 +401,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control627(DevExpress.Web.ASPxEditors.EditStyleBase @__ctrl) {
-            ((System.Web.UI.WebControls.Style)@__ctrl).BackColor = System.Drawing.Color.FromArgb(217, 230, 241);
+            ((System.Web.UI.WebControls.Style)@__ctrl).BackColor = ReadOnlyBackColor;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -462,7 +462,7 @@ namespace ASP {
             ((DevExpress.Web.ASPxEditors.WebColumnBase)@__ctrl).Caption = "surcharge_code";
             ((DevExpress.Web.ASPxEditors.WebColumnBase)@__ctrl).VisibleIndex = 15;
             ((DevExpress.Web.ASPxEditors.WebColumnBase)@__ctrl).Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
-            // surcharge_code is the one editable grid column here that is not read-only. Its
+            // Unlike the amount columns around it, surcharge_code is not read-only. Its
             // yellow style marks it for user entry.
             this.__BuildControl__control630(@__ctrl.PropertiesComboBox);
             return @__ctrl;
@@ -470,7 +470,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control635(DevExpress.Web.ASPxEditors.EditStyleBase @__ctrl) {
-            ((System.Web.UI.WebControls.Style)@__ctrl).BackColor = System.Drawing.Color.FromArgb(217, 230, 241);
+            ((System.Web.UI.WebControls.Style)@__ctrl).BackColor = ReadOnlyBackColor;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -14,9 +14,9 @@ namespace ASP {
         #pragma warning disable 1591
         
         /// <summary>
-        /// Fills another parameter collection with 39 parameters in a fixed order. The builders it
-        /// calls are separate from those below, so a change to one collection is not carried to the
-        /// other.
+        /// Fills another parameter collection with 39 parameters in a fixed order. It calls the same
+        /// builders as __BuildControl__control736, so a change to one builder is carried to both
+        /// collections.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control696(System.Web.UI.WebControls.ParameterCollection __ctrl) {

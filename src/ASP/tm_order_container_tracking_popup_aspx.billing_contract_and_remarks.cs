@@ -1272,7 +1272,7 @@ namespace ASP {
         private void __BuildControl__control527(DevExpress.Web.ASPxEditors.EditStyleBase @__ctrl) {
             
             #line 375 "C:/Code/TrackingSystem/TrackingSystem/tm_order/container_tracking_popup.aspx"
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(217, 230, 241);
+            @__ctrl.BackColor = ReadOnlyBackColor;
             
             #line default
             #line hidden
@@ -1332,7 +1332,7 @@ this.__BuildControl__control527(@__ctrl.Style);
             #line hidden
             
             #line 374 "C:/Code/TrackingSystem/TrackingSystem/tm_order/container_tracking_popup.aspx"
-            // The line number editor gets its own background color in edit mode.
+            // The line number editor gets the read-only background color in edit mode.
             this.__BuildControl__control526(@__ctrl.PropertiesTextEdit);
             
             #line default

@@ -199,12 +199,11 @@ namespace ASP
         private ASPxComboBox BuildControl_cbo_bill_to_b()
         {
             // Owner code serves as both the stored value and the shown text.
-            ASPxComboBox combo = NewListCombo("cbo_bill_to_b", "owner_code", "owner_code");
-            cbo_bill_to_b = combo;
-            SetBillToClientEvents(combo.ClientSideEvents);
-            combo.ItemRequestedByValue += cbo_bill_to_b_ItemRequestedByValue;
-            combo.ItemsRequestedByFilterCondition += cbo_bill_to_b_ItemsRequestedByFilterCondition;
-            return combo;
+            cbo_bill_to_b = NewListCombo("cbo_bill_to_b", "owner_code", "owner_code");
+            SetBillToClientEvents(cbo_bill_to_b.ClientSideEvents);
+            cbo_bill_to_b.ItemRequestedByValue += cbo_bill_to_b_ItemRequestedByValue;
+            cbo_bill_to_b.ItemsRequestedByFilterCondition += cbo_bill_to_b_ItemsRequestedByFilterCondition;
+            return cbo_bill_to_b;
         }
 
         private LiteralControl BuildLiteralBeforeAddRefLabel()
@@ -275,18 +274,17 @@ namespace ASP
         }
 
         /// <summary>
-        /// Besides list paging, this combo answers its own Callback, which cbo_billing_to_Callback
-        /// uses to refill the outstanding bills.
+        /// Besides list paging, this combo answers its own Callback, in which cbo_bill_no_Callback
+        /// rebinds the list.
         /// </summary>
         private ASPxComboBox BuildControl_cbo_bill_no_b()
         {
-            ASPxComboBox combo = NewListCombo("cbo_bill_no_b", "bill_no", "bill_No");
-            cbo_bill_no_b = combo;
-            SetBillNoClientEvents(combo.ClientSideEvents);
-            combo.ItemRequestedByValue += cbo_bill_no_ItemRequestedByValue;
-            combo.ItemsRequestedByFilterCondition += cbo_bill_no_ItemsRequestedByFilterCondition;
-            combo.Callback += cbo_bill_no_Callback;
-            return combo;
+            cbo_bill_no_b = NewListCombo("cbo_bill_no_b", "bill_no", "bill_No");
+            SetBillNoClientEvents(cbo_bill_no_b.ClientSideEvents);
+            cbo_bill_no_b.ItemRequestedByValue += cbo_bill_no_ItemRequestedByValue;
+            cbo_bill_no_b.ItemsRequestedByFilterCondition += cbo_bill_no_ItemsRequestedByFilterCondition;
+            cbo_bill_no_b.Callback += cbo_bill_no_Callback;
+            return cbo_bill_no_b;
         }
 
         private LiteralControl BuildLiteralBeforeInvoiceLabel()
@@ -311,10 +309,9 @@ namespace ASP
         /// </summary>
         private ASPxTextBox BuildControl_txt_invoice_b()
         {
-            ASPxTextBox box = NewTextBox("txt_invoice_b", 150, false);
-            box.AutoPostBack = false;
-            txt_invoice_b = box;
-            return box;
+            txt_invoice_b = NewTextBox("txt_invoice_b", 150, false);
+            txt_invoice_b.AutoPostBack = false;
+            return txt_invoice_b;
         }
 
         private LiteralControl BuildLiteralBeforePrintedByLabel()

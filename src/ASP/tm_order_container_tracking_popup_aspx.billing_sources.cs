@@ -19,7 +19,7 @@ namespace ASP {
             @__ctrl.SelectCommand = "bl_select_currency_code_ddl";
             @__ctrl.SelectCommandType = System.Web.UI.WebControls.SqlDataSourceCommandType.StoredProcedure;
             this.__BuildControl__control662(@__ctrl.SelectParameters);
-            @__ctrl.ConnectionString = SolbetoConnectionString();
+            @__ctrl.ConnectionString = GetConnectionString();
             return @__ctrl;
         }
         
@@ -41,7 +41,7 @@ namespace ASP {
             @__ctrl.SelectCommand = "bl_select_bl_contract_d_refill_cbo";
             @__ctrl.SelectCommandType = System.Web.UI.WebControls.SqlDataSourceCommandType.StoredProcedure;
             this.__BuildControl__control671(@__ctrl.SelectParameters);
-            @__ctrl.ConnectionString = SolbetoConnectionString();
+            @__ctrl.ConnectionString = GetConnectionString();
             return @__ctrl;
         }
         
@@ -83,7 +83,7 @@ namespace ASP {
             this.__BuildControl__control696(@__ctrl.UpdateParameters);
             this.__BuildControl__control736(@__ctrl.InsertParameters);
             this.__BuildControl__control776(@__ctrl.DeleteParameters);
-            @__ctrl.ConnectionString = SolbetoConnectionString();
+            @__ctrl.ConnectionString = GetConnectionString();
             @__ctrl.Selecting += new System.Web.UI.WebControls.SqlDataSourceSelectingEventHandler(this.sql_bill_cntr_b_Selecting);
             @__ctrl.Inserting += new System.Web.UI.WebControls.SqlDataSourceCommandEventHandler(this.sql_bill_cntr_b_Inserting);
             @__ctrl.Inserted += new System.Web.UI.WebControls.SqlDataSourceStatusEventHandler(this.sql_bill_cntr_b_Inserted);

@@ -303,8 +303,8 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl62;
             __ctrl62 = this.__BuildControl__control847();
             @__ctrl.Controls.Add(__ctrl62);
-            // The tax and surcharge data sources back the lookup popups and must come after them
-            // in the tree only for rendering; they produce no visible markup.
+            // The tax and surcharge data sources back the bill line grid's tax and surcharge code
+            // columns; they produce no visible markup.
             System.Web.UI.WebControls.SqlDataSource __ctrl63;
             __ctrl63 = this.__BuildControlsql_tax_code();
             @__ctrl.Controls.Add(__ctrl63);

@@ -8,16 +8,14 @@ namespace ASP {
     
     public partial class tm_order_container_tracking_popup_aspx : global::ZalvoNia.tm_order.container_tracking_popup, System.Web.IHttpHandler {
         
-        private const string Indent28 = "                            ";
-        
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control46() {
-            return new System.Web.UI.LiteralControl("\r\n" + Indent28);
+            return new System.Web.UI.LiteralControl("\r\n" + MarkupIndent);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control105() {
-            return new System.Web.UI.LiteralControl("\r\n" + Indent28 + "<div style=\"margin-top: 10px\"></div>\r\n" + Indent28);
+            return new System.Web.UI.LiteralControl("\r\n" + MarkupIndent + "<div style=\"margin-top: 10px\"></div>\r\n" + MarkupIndent);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -30,7 +28,7 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control306() {
-            return new System.Web.UI.LiteralControl("\r\n" + Indent28 + "<div style=\"margin-top: 5px; width: 100%\">\r\n" + Indent28);
+            return new System.Web.UI.LiteralControl("\r\n" + MarkupIndent + "<div style=\"margin-top: 5px; width: 100%\">\r\n" + MarkupIndent);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -45,7 +43,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control370() {
-            return this.BuildFilterSourceSpacer();
+            return this.BuildSourceSpacer();
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -55,7 +53,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control371() {
-            return this.BuildTimingSourceSpacer();
+            return this.BuildSourceSpacer();
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -70,12 +68,12 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control406() {
-            return this.BuildTimingSourceSpacer();
+            return this.BuildSourceSpacer();
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control427() {
-            return this.BuildTimingSourceSpacer();
+            return this.BuildSourceSpacer();
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -90,16 +88,16 @@ namespace ASP {
         private static T NewDataColumn<T>(string fieldName, string caption, int visibleIndex, double width) where T : GridViewDataColumn, new() {
             T @__ctrl = new T();
             @__ctrl.FieldName = fieldName;
-            ((WebColumnBase)(@__ctrl)).Name = fieldName;
-            ((WebColumnBase)(@__ctrl)).Caption = caption;
-            ((WebColumnBase)(@__ctrl)).VisibleIndex = visibleIndex;
-            ((WebColumnBase)(@__ctrl)).Width = new Unit(width, UnitType.Pixel);
+            @__ctrl.Name = fieldName;
+            @__ctrl.Caption = caption;
+            @__ctrl.VisibleIndex = visibleIndex;
+            @__ctrl.Width = new Unit(width, UnitType.Pixel);
             return @__ctrl;
         }
         
         private static GridViewDataTextColumn NewKeyDownTextColumn(string fieldName, string caption, int visibleIndex, double width, string keyDownFunction) {
             GridViewDataTextColumn @__ctrl = NewDataColumn<GridViewDataTextColumn>(fieldName, caption, visibleIndex, width);
-            ((TextEditClientSideEvents)(@__ctrl.PropertiesTextEdit.ClientSideEvents)).KeyDown = "function(s, e) {" + keyDownFunction + "(e.htmlEvent.keyCode); }";
+            @__ctrl.PropertiesTextEdit.ClientSideEvents.KeyDown = "function(s, e) {" + keyDownFunction + "(e.htmlEvent.keyCode); }";
             return @__ctrl;
         }
         
@@ -116,10 +114,10 @@ namespace ASP {
         /// </summary>
         private GridViewCommandColumn NewEditCommandColumn(int visibleIndex, bool delete) {
             GridViewCommandColumn @__ctrl = new GridViewCommandColumn();
-            ((WebColumnBase)(@__ctrl)).VisibleIndex = visibleIndex;
+            @__ctrl.VisibleIndex = visibleIndex;
             @__ctrl.ButtonType = System.Web.UI.WebControls.ButtonType.Image;
-            ((WebColumnBase)(@__ctrl)).Width = Unit.Pixel(delete ? 80 : 60);
-            ((WebColumnBase)(@__ctrl)).Name = "edit";
+            @__ctrl.Width = Unit.Pixel(delete ? 80 : 60);
+            @__ctrl.Name = "edit";
             this.__BuildControl__control518(@__ctrl.EditButton);
             this.__BuildControl__control520(@__ctrl.UpdateButton);
             this.__BuildControl__control522(@__ctrl.CancelButton);
@@ -322,7 +320,7 @@ namespace ASP {
             @__ctrl.AutoPostBack = false;
             @__ctrl.Theme = "Aqua";
             @__ctrl.ClientInstanceName = id;
-            ((TextEditClientSideEvents)(@__ctrl.ClientSideEvents)).KeyDown = "function(s, e) {ProcessKeyDown2(e.htmlEvent.keyCode); }";
+            @__ctrl.ClientSideEvents.KeyDown = "function(s, e) {ProcessKeyDown2(e.htmlEvent.keyCode); }";
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__txt_to_address);
             return @__ctrl;
         }
@@ -572,10 +570,6 @@ namespace ASP {
             return CreateParameter("remarks", TypeCode.String);
         }
         
-        private static string SolbetoConnectionString() {
-            return System.Convert.ToString(System.Web.Compilation.ConnectionStringsExpressionBuilder.GetConnectionString("solbetoConnection"), System.Globalization.CultureInfo.CurrentCulture);
-        }
-        
         /// <summary>
         /// Adds the session user and group and the three outputs every save procedure reports
         /// (the billing update's builders, o_msg_num starting at 11).
@@ -603,7 +597,7 @@ namespace ASP {
             @__ctrl.UpdateCommandType = System.Web.UI.WebControls.SqlDataSourceCommandType.StoredProcedure;
             this.AddContainerIdSelectParameter(@__ctrl.SelectParameters);
             this.__BuildControl__control376(@__ctrl.UpdateParameters);
-            @__ctrl.ConnectionString = SolbetoConnectionString();
+            @__ctrl.ConnectionString = GetConnectionString();
             @__ctrl.Updating += new System.Web.UI.WebControls.SqlDataSourceCommandEventHandler(this.sql_container_tracking_popup_Updating);
             @__ctrl.Updated += new System.Web.UI.WebControls.SqlDataSourceStatusEventHandler(this.sql_container_tracking_popup_Updated);
             return @__ctrl;
@@ -657,7 +651,7 @@ namespace ASP {
             this.AddContainerIdSelectParameter(@__ctrl.SelectParameters);
             this.__BuildControl__control408(@__ctrl.UpdateParameters);
             this.__BuildControl__control421(@__ctrl.DeleteParameters);
-            @__ctrl.ConnectionString = SolbetoConnectionString();
+            @__ctrl.ConnectionString = GetConnectionString();
             @__ctrl.Updating += new System.Web.UI.WebControls.SqlDataSourceCommandEventHandler(this.sql_container_tracking_popup_master_Updating);
             @__ctrl.Updated += new System.Web.UI.WebControls.SqlDataSourceStatusEventHandler(this.sql_container_tracking_popup_master_Updated);
             @__ctrl.Deleting += new System.Web.UI.WebControls.SqlDataSourceCommandEventHandler(this.sql_container_tracking_popup_master_Updating);

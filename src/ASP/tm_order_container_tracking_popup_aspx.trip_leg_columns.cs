@@ -52,7 +52,7 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control191(DevExpress.Web.ASPxEditors.EditStyleBase __ctrl) {
-            ((System.Web.UI.WebControls.Style)(__ctrl)).BackColor = System.Drawing.Color.FromArgb(217, 230, 241);
+            ((System.Web.UI.WebControls.Style)(__ctrl)).BackColor = ReadOnlyBackColor;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -306,9 +306,8 @@ namespace ASP {
                                                         <td>
                                                             ");
             __ctrl.TemplateControl = this;
-            System.Web.UI.LiteralControl __intellisenseLiteralControlReference = __ctrl;
 #pragma warning disable 436
-            __PageInspector_SetTraceData(new object[] { __intellisenseLiteralControlReference, null, 91579, 239, true});
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 91579, 239, true});
 #pragma warning restore 436
             return __ctrl;
         }
@@ -361,17 +360,17 @@ namespace ASP {
         /// inside a grid edit item template; anywhere else it throws an InvalidCastException.
         /// </summary>
         public void __DataBinding__control210(object sender, System.EventArgs e) {
-            DevExpress.Web.ASPxEditors.ASPxTextBox Container;
-            Container = ((DevExpress.Web.ASPxEditors.ASPxTextBox)(sender));
+            DevExpress.Web.ASPxEditors.ASPxTextBox target;
+            target = ((DevExpress.Web.ASPxEditors.ASPxTextBox)(sender));
             DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer BindingContainer;
-            BindingContainer = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(((DevExpress.Web.ASPxClasses.ASPxWebControl)(Container)).BindingContainer));
+            BindingContainer = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(((DevExpress.Web.ASPxClasses.ASPxWebControl)(target)).BindingContainer));
             // For a new row there is no data item, so the value is left empty instead of being
             // evaluated. The validation group below is still copied from the container, so
             // required checks run with the rest of the edit form.
             if ((this.Page.GetDataItem() != null)) {
-                ((DevExpress.Web.ASPxEditors.ASPxEditBase)(Container)).Value = this.Eval("[fr_premise_name]");
+                ((DevExpress.Web.ASPxEditors.ASPxEditBase)(target)).Value = this.Eval("[fr_premise_name]");
             }
-            ((DevExpress.Web.ASPxEditors.ASPxEdit)(Container)).ValidationSettings.ValidationGroup = System.Convert.ToString(BindingContainer.ValidationGroup, System.Globalization.CultureInfo.CurrentCulture);
+            ((DevExpress.Web.ASPxEditors.ASPxEdit)(target)).ValidationSettings.ValidationGroup = System.Convert.ToString(BindingContainer.ValidationGroup, System.Globalization.CultureInfo.CurrentCulture);
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -384,9 +383,8 @@ namespace ASP {
                                                         <td>
                                                             ");
             __ctrl.TemplateControl = this;
-            System.Web.UI.LiteralControl __intellisenseLiteralControlReference = __ctrl;
 #pragma warning disable 436
-            __PageInspector_SetTraceData(new object[] { __intellisenseLiteralControlReference, null, 92674, 304, true});
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 92674, 304, true});
 #pragma warning restore 436
             return __ctrl;
         }
@@ -422,13 +420,13 @@ namespace ASP {
         /// because the address box has no validation.
         /// </summary>
         public void __DataBinding__control215(object sender, System.EventArgs e) {
-            DevExpress.Web.ASPxEditors.ASPxTextBox Container;
-            Container = ((DevExpress.Web.ASPxEditors.ASPxTextBox)(sender));
+            DevExpress.Web.ASPxEditors.ASPxTextBox target;
+            target = ((DevExpress.Web.ASPxEditors.ASPxTextBox)(sender));
             DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer BindingContainer;
-            BindingContainer = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(((DevExpress.Web.ASPxClasses.ASPxWebControl)(Container)).BindingContainer));
+            BindingContainer = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(((DevExpress.Web.ASPxClasses.ASPxWebControl)(target)).BindingContainer));
             // A missing data item (new row) leaves the address empty.
             if ((this.Page.GetDataItem() != null)) {
-                ((DevExpress.Web.ASPxEditors.ASPxEditBase)(Container)).Value = this.Eval("[fr_address1]");
+                ((DevExpress.Web.ASPxEditors.ASPxEditBase)(target)).Value = this.Eval("[fr_address1]");
             }
         }
 
@@ -442,9 +440,8 @@ namespace ASP {
                                                         <td>
                                                             ");
             __ctrl.TemplateControl = this;
-            System.Web.UI.LiteralControl __intellisenseLiteralControlReference = __ctrl;
 #pragma warning disable 436
-            __PageInspector_SetTraceData(new object[] { __intellisenseLiteralControlReference, null, 93369, 304, true});
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 93369, 304, true});
 #pragma warning restore 436
             return __ctrl;
         }
@@ -475,13 +472,13 @@ namespace ASP {
         }
         
         public void __DataBinding__control218(object sender, System.EventArgs e) {
-            DevExpress.Web.ASPxEditors.ASPxTextBox Container;
-            Container = ((DevExpress.Web.ASPxEditors.ASPxTextBox)(sender));
+            DevExpress.Web.ASPxEditors.ASPxTextBox target;
+            target = ((DevExpress.Web.ASPxEditors.ASPxTextBox)(sender));
             DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer BindingContainer;
-            BindingContainer = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(((DevExpress.Web.ASPxClasses.ASPxWebControl)(Container)).BindingContainer));
+            BindingContainer = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(((DevExpress.Web.ASPxClasses.ASPxWebControl)(target)).BindingContainer));
             // A missing data item (new row) leaves the address empty.
             if ((this.Page.GetDataItem() != null)) {
-                ((DevExpress.Web.ASPxEditors.ASPxEditBase)(Container)).Value = this.Eval("[fr_address2]");
+                ((DevExpress.Web.ASPxEditors.ASPxEditBase)(target)).Value = this.Eval("[fr_address2]");
             }
         }
 
@@ -495,9 +492,8 @@ namespace ASP {
                                                         <td>
                                                             ");
             __ctrl.TemplateControl = this;
-            System.Web.UI.LiteralControl __intellisenseLiteralControlReference = __ctrl;
 #pragma warning disable 436
-            __PageInspector_SetTraceData(new object[] { __intellisenseLiteralControlReference, null, 94064, 304, true});
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 94064, 304, true});
 #pragma warning restore 436
             return __ctrl;
         }
@@ -528,13 +524,13 @@ namespace ASP {
         }
         
         public void __DataBinding__control221(object sender, System.EventArgs e) {
-            DevExpress.Web.ASPxEditors.ASPxTextBox Container;
-            Container = ((DevExpress.Web.ASPxEditors.ASPxTextBox)(sender));
+            DevExpress.Web.ASPxEditors.ASPxTextBox target;
+            target = ((DevExpress.Web.ASPxEditors.ASPxTextBox)(sender));
             DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer BindingContainer;
-            BindingContainer = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(((DevExpress.Web.ASPxClasses.ASPxWebControl)(Container)).BindingContainer));
+            BindingContainer = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(((DevExpress.Web.ASPxClasses.ASPxWebControl)(target)).BindingContainer));
             // A missing data item (new row) leaves the address empty.
             if ((this.Page.GetDataItem() != null)) {
-                ((DevExpress.Web.ASPxEditors.ASPxEditBase)(Container)).Value = this.Eval("[fr_address3]");
+                ((DevExpress.Web.ASPxEditors.ASPxEditBase)(target)).Value = this.Eval("[fr_address3]");
             }
         }
 
@@ -547,9 +543,8 @@ namespace ASP {
                                                 </table>
                                             ");
             __ctrl.TemplateControl = this;
-            System.Web.UI.LiteralControl __intellisenseLiteralControlReference = __ctrl;
 #pragma warning disable 436
-            __PageInspector_SetTraceData(new object[] { __intellisenseLiteralControlReference, null, 94759, 226, true});
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 94759, 226, true});
 #pragma warning restore 436
             return __ctrl;
         }

@@ -600,7 +600,7 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control186(global::DevExpress.Web.ASPxEditors.EditStyleBase __ctrl) {
-            ((global::System.Web.UI.WebControls.Style)(__ctrl)).BackColor = System.Drawing.Color.FromArgb(217, 230, 241);
+            ((global::System.Web.UI.WebControls.Style)(__ctrl)).BackColor = ReadOnlyBackColor;
         }
         
         /// <summary>

@@ -680,15 +680,15 @@ namespace ASP {
         /// no data item, as on a new row, the box is left unset.
         /// </summary>
         public void __DataBinding__control132(object sender, System.EventArgs e) {
-            DevExpress.Web.ASPxEditors.ASPxComboBox Container = ((DevExpress.Web.ASPxEditors.ASPxComboBox)(sender));
+            DevExpress.Web.ASPxEditors.ASPxComboBox target = ((DevExpress.Web.ASPxEditors.ASPxComboBox)(sender));
             // The cast assumes the box sits inside a grid edit template. Placed anywhere else it
             // throws InvalidCastException before the value is set.
-            DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer BindingContainer = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(((DevExpress.Web.ASPxClasses.ASPxWebControl)(Container)).BindingContainer));
+            DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer BindingContainer = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(((DevExpress.Web.ASPxClasses.ASPxWebControl)(target)).BindingContainer));
             // Eval is only safe while a data item exists, so it is guarded here.
             if ((this.Page.GetDataItem() != null)) {
 
 #line 340 "tm_order_container_tracking_popup.aspx"
-                ((DevExpress.Web.ASPxEditors.ASPxEditBase)(Container)).Value = this.Eval("[vehicle_plate_no]");
+                ((DevExpress.Web.ASPxEditors.ASPxEditBase)(target)).Value = this.Eval("[vehicle_plate_no]");
                 
                 #line default
                 #line hidden
@@ -1085,13 +1085,13 @@ namespace ASP {
         /// keeps whatever the box already holds.
         /// </summary>
         public void __DataBinding__control143(object sender, System.EventArgs e) {
-            DevExpress.Web.ASPxEditors.ASPxComboBox Container = ((DevExpress.Web.ASPxEditors.ASPxComboBox)(sender));
+            DevExpress.Web.ASPxEditors.ASPxComboBox target = ((DevExpress.Web.ASPxEditors.ASPxComboBox)(sender));
             // Requires a grid edit template as the binding container, or the cast throws.
-            DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer BindingContainer = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(((DevExpress.Web.ASPxClasses.ASPxWebControl)(Container)).BindingContainer));
+            DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer BindingContainer = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(((DevExpress.Web.ASPxClasses.ASPxWebControl)(target)).BindingContainer));
             if ((this.Page.GetDataItem() != null)) {
 
 #line 384 "tm_order_container_tracking_popup.aspx"
-                ((DevExpress.Web.ASPxEditors.ASPxEditBase)(Container)).Value = this.Eval("[driver_ic_no]");
+                ((DevExpress.Web.ASPxEditors.ASPxEditBase)(target)).Value = this.Eval("[driver_ic_no]");
                 
                 #line default
                 #line hidden
@@ -1481,13 +1481,13 @@ namespace ASP {
         /// Loads driver2_ic_no into this box when editing an existing row. A new row is left unset.
         /// </summary>
         public void __DataBinding__control151(object sender, System.EventArgs e) {
-            DevExpress.Web.ASPxEditors.ASPxComboBox Container = ((DevExpress.Web.ASPxEditors.ASPxComboBox)(sender));
+            DevExpress.Web.ASPxEditors.ASPxComboBox target = ((DevExpress.Web.ASPxEditors.ASPxComboBox)(sender));
             // Requires a grid edit template as the binding container, or the cast throws.
-            DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer BindingContainer = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(((DevExpress.Web.ASPxClasses.ASPxWebControl)(Container)).BindingContainer));
+            DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer BindingContainer = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(((DevExpress.Web.ASPxClasses.ASPxWebControl)(target)).BindingContainer));
             if ((this.Page.GetDataItem() != null)) {
 
 #line 445 "tm_order_container_tracking_popup.aspx"
-                ((DevExpress.Web.ASPxEditors.ASPxEditBase)(Container)).Value = this.Eval("[driver2_ic_no]");
+                ((DevExpress.Web.ASPxEditors.ASPxEditBase)(target)).Value = this.Eval("[driver2_ic_no]");
                 
                 #line default
                 #line hidden
