@@ -26,7 +26,7 @@
 
     <script type="text/javascript">
 
-        var owner_code;
+        var ownercode;
         var x = -1;
         var y = -1;
         function OnownerComboBoxInit(s, e) {
