@@ -9,16 +9,16 @@ namespace Tests
     // test's own (order ORD0001, bill-to ACME, contract CT-ACME-2025, MYR), removed with its bills afterwards.
     public class BillLineTests : IDisposable
     {
-        const string G = "gv_bill_cntr_b";
+        const string Grid = "gv_bill_cntr_b";
         readonly int cid = Convert.ToInt32(PageClient.Scalar("INSERT INTO tm_order_container_d (order_no) VALUES ('ORD0001'); SELECT LAST_INSERT_ID()"));
 
         // The new row's editors as the browser posts them once the cbo reply has filled them (v6 qty, v8 tax code,
         // v10 remarks, v12 rate type, v17 exchange rate, v18 surcharge code).
         static Dictionary<string, string> Line(string qty = "2") => new Dictionary<string, string>
         {
-            [G + "$e4$cbo_charge_code"] = "HAUL", [G + "$e5$txt_inv_line_desc"] = "Haulage", [G + "$v6"] = qty,
-            [G + "$e7$cbo_charge_unit"] = "TRIP", [G + "$v8"] = "SST6", [G + "$e9$cbo_currency_code2"] = "MYR",
-            [G + "$e9$txt_rate"] = "850", [G + "$v10"] = "line one\nline two", [G + "$v12"] = "N", [G + "$v17"] = "1", [G + "$v18"] = "FSC"
+            [Grid + "$e4$cbo_charge_code"] = "HAUL", [Grid + "$e5$txt_inv_line_desc"] = "Haulage", [Grid + "$v6"] = qty,
+            [Grid + "$e7$cbo_charge_unit"] = "TRIP", [Grid + "$v8"] = "SST6", [Grid + "$e9$cbo_currency_code2"] = "MYR",
+            [Grid + "$e9$txt_rate"] = "850", [Grid + "$v10"] = "line one\nline two", [Grid + "$v12"] = "N", [Grid + "$v17"] = "1", [Grid + "$v18"] = "FSC"
         };
 
         PageClient Page()
@@ -42,8 +42,8 @@ namespace Tests
         public void AddedLineRaisesTheBillTotals()
         {
             var page = Page();
-            page.Callback(G, "UPDATEEDIT", Line());
-            string reply = page.Callback(G, "UPDATEEDIT", Line("1"));
+            page.Callback(Grid, "UPDATEEDIT", Line());
+            string reply = page.Callback(Grid, "UPDATEEDIT", Line("1"));
             var props = PageClient.Props(reply);
             Assert.Equal("True", props["cp_success"]);
             Assert.Equal(2677.5m, Amount(props, "net_amount"));
@@ -64,8 +64,8 @@ namespace Tests
                 ("$e5$txt_inv_line_desc", "1032"), ("$v6", "731"), ("$v17", "735") })
             {
                 var line = Line();
-                line[G + field] = "";
-                var props = PageClient.Props(page.Callback(G, "UPDATEEDIT", line));
+                line[Grid + field] = "";
+                var props = PageClient.Props(page.Callback(Grid, "UPDATEEDIT", line));
                 Assert.Equal(("False", msg), (props["cp_success"], props["cp_msgnum"]));
             }
             Assert.Null(Bill("bill_id"));
@@ -75,13 +75,13 @@ namespace Tests
         public void ANewLineOpensABillAndAnEditedLineIsRecomputed()
         {
             var page = Page();
-            Assert.Equal("True", PageClient.Props(page.Callback(G, "UPDATEEDIT", Line()))["cp_success"]);
+            Assert.Equal("True", PageClient.Props(page.Callback(Grid, "UPDATEEDIT", Line()))["cp_success"]);
             Assert.Equal(new object[] { "ACME", "CT-ACME-2025", "MYR", 1785m }, new[] { Bill("bill_to"), Bill("contract_no"), Bill("currency_code"), Bill("net_amount") });
             PageClient.Scalar("UPDATE bl_bill_d SET chk_all = NULL WHERE container_d_id = @c", ("@c", cid));
             page = Page();
-            page.TakeInputs(page.Callback(G, "STARTEDIT|0"));
-            page.Fields[G + "$v6"] = "3";
-            var props = PageClient.Props(page.Callback(G, "UPDATEEDIT"));
+            page.TakeInputs(page.Callback(Grid, "STARTEDIT|0"));
+            page.Fields[Grid + "$v6"] = "3";
+            var props = PageClient.Props(page.Callback(Grid, "UPDATEEDIT"));
             Assert.Equal("True", props["cp_success"]);
             Assert.Equal(2677.5m, Amount(props, "net_amount"));
             Assert.Equal(2550m, Convert.ToDecimal(PageClient.Scalar("SELECT d.net_amount FROM bl_bill_d d WHERE d.container_d_id = @c", ("@c", cid))));
@@ -91,16 +91,16 @@ namespace Tests
         public void DeletingALineLowersTheTotalsButNotOnAnInvoicedBill()
         {
             var page = Page();
-            page.Callback(G, "UPDATEEDIT", Line());
-            page.Callback(G, "UPDATEEDIT", Line("1"));
-            var props = PageClient.Props(page.Callback(G, "DELETEROW|0"));
+            page.Callback(Grid, "UPDATEEDIT", Line());
+            page.Callback(Grid, "UPDATEEDIT", Line("1"));
+            var props = PageClient.Props(page.Callback(Grid, "DELETEROW|0"));
             Assert.Equal(("True", 892.5m, 946.05m), (props["cp_success"], Amount(props, "net_amount"), Amount(props, "tot_amount")));
             Assert.Equal(1L, Lines());
             Assert.Equal(892.5m, Convert.ToDecimal(Bill("net_amount")));
 
             page.Open("container_d_id=1");
             page.Fields["cbo_bill_no_b"] = "B25000001";
-            props = PageClient.Props(page.Callback(G, "DELETEROW|0"));
+            props = PageClient.Props(page.Callback(Grid, "DELETEROW|0"));
             Assert.Equal(("False", "116", "INV25000001"), (props["cp_success"], props["cp_msgnum"], props["cp_addinfo"]));
             Assert.Equal(1L, PageClient.Scalar("SELECT COUNT(*) FROM bl_bill_d WHERE bill_id = 1"));
         }
@@ -133,14 +133,14 @@ namespace Tests
             string html = page.Open("container_d_id=1");
             page.Fields["cbo_bill_to_b"] = "GLOBEX";
             page.Fields["cbo_contract_b"] = "CT-GLOBEX-2025";
-            Assert.Equal("HAUL", Items(page.Callback(G + "$e4$cbo_charge_code", "FILTER|0|9|")));
-            page.Fields[G + "$e4$chk_all"] = "1";
-            Assert.Equal("HAUL,LIFT,STOR,WAIT", Items(page.Callback(G + "$e4$cbo_charge_code", "FILTER|0|9|")));
-            Assert.Equal("CNTR", Items(page.Callback(G + "$e7$cbo_charge_unit", "rebind|false|KL|ACME|CT-ACME-2025|JO|STOR")));
-            Assert.Equal("USD", Items(page.Callback(G + "$e9$cbo_currency_code2", "rebind|false|KL|ACME|CT-ACME-2025|JO|STOR|CNTR")));
-            Assert.Equal("CNTR,HR,TRIP", Items(page.Callback(G + "$e7$cbo_charge_unit", "rebind|true|KL|ACME|CT-ACME-2025|JO|STOR")));
-            Assert.Matches("name=\"" + G + "\\$v8\"[^>]*>\\s*<option value=\"\" selected=\"selected\">\\s*</option><option value=\"SST6\">\\s*SST6\\s*</option><option value=\"SST8\">", html);
-            Assert.Matches("name=\"" + G + "\\$v18\"[^>]*>\\s*<option value=\"\" selected=\"selected\">\\s*</option><option value=\"FSC\">\\s*FSC\\s*</option><option value=\"TOLL\">", html);
+            Assert.Equal("HAUL", Items(page.Callback(Grid + "$e4$cbo_charge_code", "FILTER|0|9|")));
+            page.Fields[Grid + "$e4$chk_all"] = "1";
+            Assert.Equal("HAUL,LIFT,STOR,WAIT", Items(page.Callback(Grid + "$e4$cbo_charge_code", "FILTER|0|9|")));
+            Assert.Equal("CNTR", Items(page.Callback(Grid + "$e7$cbo_charge_unit", "rebind|false|KL|ACME|CT-ACME-2025|JO|STOR")));
+            Assert.Equal("USD", Items(page.Callback(Grid + "$e9$cbo_currency_code2", "rebind|false|KL|ACME|CT-ACME-2025|JO|STOR|CNTR")));
+            Assert.Equal("CNTR,HR,TRIP", Items(page.Callback(Grid + "$e7$cbo_charge_unit", "rebind|true|KL|ACME|CT-ACME-2025|JO|STOR")));
+            Assert.Matches("name=\"" + Grid + "\\$v8\"[^>]*>\\s*<option value=\"\" selected=\"selected\">\\s*</option><option value=\"SST6\">\\s*SST6\\s*</option><option value=\"SST8\">", html);
+            Assert.Matches("name=\"" + Grid + "\\$v18\"[^>]*>\\s*<option value=\"\" selected=\"selected\">\\s*</option><option value=\"FSC\">\\s*FSC\\s*</option><option value=\"TOLL\">", html);
         }
     }
 }

@@ -6,10 +6,10 @@ using Xunit;
 namespace Tests
 {
     // A container of the test's own whose legs are given as job status + '+' for drop-and-go ("C+", "W", ...):
-    // leg n runs from premise n-1 to premise n of P, picked up at 08:00 and delivered at 12:00 on 1 Aug + n days.
+    // leg n runs from premise n-1 to premise n of Premises, picked up at 08:00 and delivered at 12:00 on 1 Aug + n days.
     public abstract class OwnLegs : IDisposable
     {
-        static readonly string[] P = { "WESTPORT", "ACME-WH", "DEPOT1", "YARD2", "NORTHPORT" };
+        static readonly string[] Premises = { "WESTPORT", "ACME-WH", "DEPOT1", "YARD2", "NORTHPORT" };
         protected int Cid;
 
         protected void Legs(params string[] legs)
@@ -23,7 +23,7 @@ namespace Tests
                     t.address2, t.address3, @p, @p + INTERVAL 4 HOUR, @d, @s, IF(@s = 'N', '0', '1'), IF(@s = 'N', NULL, @p - INTERVAL 1 DAY),
                     IF(@s IN ('W', 'C'), @p, NULL), IF(@s = 'C', @p + INTERVAL 4 HOUR, NULL), 'WXY1234'
                   FROM tm_premise f, tm_premise t WHERE f.premise_code = @f AND t.premise_code = @t",
-                    ("@c", Cid), ("@n", n), ("@f", P[n - 1]), ("@t", P[n]), ("@p", new DateTime(2025, 8, 1, 8, 0, 0).AddDays(n)),
+                    ("@c", Cid), ("@n", n), ("@f", Premises[n - 1]), ("@t", Premises[n]), ("@p", new DateTime(2025, 8, 1, 8, 0, 0).AddDays(n)),
                     ("@d", legs[n - 1].EndsWith("+")), ("@s", legs[n - 1].Substring(0, 1)));
         }
 

@@ -66,8 +66,6 @@ namespace DevExpress.Web.ASPxEditors
         public event ListEditItemRequestedByValueEventHandler ItemRequestedByValue;
         public event ListEditItemsRequestedByFilterConditionEventHandler ItemsRequestedByFilterCondition;
 
-        public void BindList(object dataSource) => DataSource = dataSource;
-
         internal ASPxComboBox CreateEditor()
         {
             var combo = new ASPxComboBox

@@ -248,10 +248,8 @@ namespace DevExpress.Web.ASPxEditors
         protected override void Render(HtmlTextWriter writer)
         {
             if (MaxLength > 0) writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, MaxLength.ToString(CultureInfo.InvariantCulture));
-            RenderInput(writer, "text", RenderedText);
+            RenderInput(writer, "text", Text);
         }
-
-        internal virtual string RenderedText => Text;
     }
 
     public class ASPxTextBox : ASPxTextBoxBase

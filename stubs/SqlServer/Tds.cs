@@ -5,7 +5,7 @@ using System.Text;
 
 namespace SqlServer;
 
-// A data type as TDS sends it: Id is the TDS type byte, Len its length byte (0xFFFF for a PLP string).
+// A data type as TDS sends it: Id is the TDS type byte, Len its length (0xFFFF for a PLP string).
 sealed record TdsType(byte Id, int Len, byte Prec = 0, byte Scale = 0)
 {
     public static readonly TdsType Bit = new(0x68, 1), Text = new(0xE7, 8000), Max = new(0xE7, 0xFFFF);
