@@ -289,7 +289,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control611(DevExpress.Web.ASPxEditors.EditStyleBase @__ctrl) {
-            ((System.Web.UI.WebControls.Style)@__ctrl).BackColor = ReadOnlyBackColor;
+            ApplyReadOnlyStyle(@__ctrl);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -317,7 +317,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control615(DevExpress.Web.ASPxEditors.EditStyleBase @__ctrl) {
-            ((System.Web.UI.WebControls.Style)@__ctrl).BackColor = ReadOnlyBackColor;
+            ApplyReadOnlyStyle(@__ctrl);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -345,7 +345,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control619(DevExpress.Web.ASPxEditors.EditStyleBase @__ctrl) {
-            ((System.Web.UI.WebControls.Style)@__ctrl).BackColor = ReadOnlyBackColor;
+            ApplyReadOnlyStyle(@__ctrl);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -373,7 +373,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control623(DevExpress.Web.ASPxEditors.EditStyleBase @__ctrl) {
-            ((System.Web.UI.WebControls.Style)@__ctrl).BackColor = ReadOnlyBackColor;
+            ApplyReadOnlyStyle(@__ctrl);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -401,7 +401,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control627(DevExpress.Web.ASPxEditors.EditStyleBase @__ctrl) {
-            ((System.Web.UI.WebControls.Style)@__ctrl).BackColor = ReadOnlyBackColor;
+            ApplyReadOnlyStyle(@__ctrl);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -470,7 +470,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control635(DevExpress.Web.ASPxEditors.EditStyleBase @__ctrl) {
-            ((System.Web.UI.WebControls.Style)@__ctrl).BackColor = ReadOnlyBackColor;
+            ApplyReadOnlyStyle(@__ctrl);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1272,7 +1272,7 @@ namespace ASP {
         private void __BuildControl__control527(DevExpress.Web.ASPxEditors.EditStyleBase @__ctrl) {
             
             #line 375 "C:/Code/TrackingSystem/TrackingSystem/tm_order/container_tracking_popup.aspx"
-            @__ctrl.BackColor = ReadOnlyBackColor;
+            ApplyReadOnlyStyle(@__ctrl);
             
             #line default
             #line hidden

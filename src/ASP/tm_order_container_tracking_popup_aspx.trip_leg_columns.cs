@@ -52,7 +52,7 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control191(DevExpress.Web.ASPxEditors.EditStyleBase __ctrl) {
-            ((System.Web.UI.WebControls.Style)(__ctrl)).BackColor = ReadOnlyBackColor;
+            ApplyReadOnlyStyle(__ctrl);
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -600,7 +600,7 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control186(global::DevExpress.Web.ASPxEditors.EditStyleBase __ctrl) {
-            ((global::System.Web.UI.WebControls.Style)(__ctrl)).BackColor = ReadOnlyBackColor;
+            ApplyReadOnlyStyle(__ctrl);
         }
         
         /// <summary>
